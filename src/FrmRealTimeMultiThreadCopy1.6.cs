@@ -1,16 +1,11 @@
 using System.Collections.Concurrent;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
-using netChartdir;
 using System.Windows.Forms.VisualStyles;
 using System.Security.Policy;
 using SolvaVex;
 using System.IO.Ports;
-using System.Windows.Threading;
-using Res = SolvaVex.Properties.Resources;
 using static System.Windows.Forms.VisualStyles.VisualStyleElement;
-using FPD_Connect;
-using MILERELSoftwareCustomControl;
 
 namespace SolvaVex
 {

@@ -140,7 +140,7 @@ namespace SolvaVex
         /// <param name="viewPortDataSeriesA"> Dynamic viewport data list for trending chart </param>
         /// <param name="startIndex"> Start index</param>
         /// <param name="noOfPoints"> how many points</param>
-        public void createDynamicParamViewport(ref List<double[]> viewPortDataSeriesA, int startIndex, int noOfPoints)
+        public void createDynamicParamViewport(out List<double[]> viewPortDataSeriesA, int startIndex, int noOfPoints)
         {
             // The caller's variable is pointed at this new list. Example: startIndex 20 and
             // noOfPoints 50 give points 20 to 69 of every series.
@@ -158,7 +158,7 @@ namespace SolvaVex
         /// <param name="viewPortDataSeriesA"> Dynamic viewport data list for FFT chart </param>
         /// <param name="startIndex"> Start index</param>
         /// <param name="noOfPoints"> how many points</param>
-        public void createDynamicParamViewportGraph2(ref List<double[]> viewPortDataSeriesA, int startIndex, int noOfPoints)
+        public void createDynamicParamViewportGraph2(out List<double[]> viewPortDataSeriesA, int startIndex, int noOfPoints)
         {
             // Same slicing as createDynamicParamViewport, over dataSr2.
             viewPortDataSeriesA = new List<double[]>();
@@ -175,7 +175,7 @@ namespace SolvaVex
         /// <param name="viewPortDataSeriesA"> Dynamic viewport data list for FFT chart </param>
         /// <param name="startIndex"> Start index</param>
         /// <param name="noOfPoints"> how many points</param>
-        public void createDynamicParamViewportGraph3(ref List<double[]> viewPortDataSeriesA, int startIndex, int noOfPoints)
+        public void createDynamicParamViewportGraph3(out List<double[]> viewPortDataSeriesA, int startIndex, int noOfPoints)
         {
             // Same slicing over dataSr3.
             viewPortDataSeriesA = new List<double[]>();
@@ -193,7 +193,7 @@ namespace SolvaVex
         /// <param name="viewPortDataSeriesA"> Dynamic viewport data list for FFT chart </param>
         /// <param name="startIndex"> Start index</param>
         /// <param name="noOfPoints"> how many points</param>
-        public void createDynamicParamViewportGraph4(ref List<double[]> viewPortDataSeriesA, int startIndex, int noOfPoints)
+        public void createDynamicParamViewportGraph4(out List<double[]> viewPortDataSeriesA, int startIndex, int noOfPoints)
         {
             // Same slicing over dataSr4.
             viewPortDataSeriesA = new List<double[]>();

@@ -1,8 +1,6 @@
 using SolvaVex.Bussiness_Layer;
 using SolvaVex.Data_Layer;
-using SolvaVex.Utility_Layer;
 using AUXSoftwareCustomControl;
-using HMI_Software;
 using ChartDirector;
 using Microsoft.Win32;
 using Org.BouncyCastle.Asn1.X509;

@@ -5,6 +5,7 @@ using iTextSharp.text.pdf;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using Font = System.Drawing.Font;
 using System.Drawing.Imaging;
 using System.Drawing.Printing;
 using System.IO;
@@ -497,7 +498,9 @@ namespace SolvaVex
                 header.Alignment = Element.ALIGN_CENTER;
                 doc.Add(header);
 
-                iTextSharp.text.Image footer = iTextSharp.text.Image.GetInstance(Properties.Resources.Company_Logo, ImageFormat.Png);
+                MemoryStream logo = new MemoryStream();
+                Properties.Resources.Company_Logo.Save(logo, ImageFormat.Png);
+                iTextSharp.text.Image footer = iTextSharp.text.Image.GetInstance(logo.ToArray());
                 footer.ScaleAbsolute(100f, 50f);
                 footer.Alignment = Element.ALIGN_RIGHT;
                 // The logo is pinned to the top-right corner inside the margins, using PDF

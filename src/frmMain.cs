@@ -541,12 +541,12 @@ namespace SolvaVex
                 MessageBox.Show("Online Graphical Form Opened, First Close that Form", "Alert", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
             }
-            if (Application.OpenForms["frmConfigurationVCU"] is frmConfigurationVCU)
+            if (Application.OpenForms["frmConfiguration"] is frmConfiguration)
             {
                 MessageBox.Show("Configuration Form Already Open", "Alert", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
             }
-            new frmConfigurationVCU
+            new frmConfiguration
             {
                 StartPosition = FormStartPosition.CenterScreen
             }.ShowDialog();
@@ -758,7 +758,7 @@ namespace SolvaVex
         /// </summary>
         private void energyMonitoringToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            new frmEnergyGraph
+            new SolvaVex.Presentation_Layer.frmEnergyConsumption
             {
                 StartPosition = FormStartPosition.CenterScreen
             }.ShowDialog();

@@ -4,8 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using SolvaVex.Bussiness_Layer;
-using MILEREL_UIBuilder_ControlLibrary;
-using SolvaVex.Common;
 
 namespace SolvaVex
 {

@@ -1,6 +1,5 @@
 using SolvaVex;
 
-using netchartdir;
 
 using System;
 using System.Collections.Generic;

@@ -8,11 +8,9 @@ using System.Windows.Forms.DataVisualization.Charting;
 using ChartDirector;
 
 
-using AUXSoftware;
 using iTextSharp.text;
 using iTextSharp.text.pdf;
 using System.Management;
-using static SolvaVex.HMIForm;
 
 
 namespace SolvaVex

@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using System.IO.Ports;
 using System.Timers;
 using ChartDirector;
+using DataSet = System.Data.DataSet;
 
 namespace SolvaVex
 {

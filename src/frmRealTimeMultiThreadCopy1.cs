@@ -4,6 +4,7 @@ using System.Data;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using ChartDirector;
+using DataSet = System.Data.DataSet;
 using SolvaVex.Data_Layer;
 using SolvaVex.Properties;
 

@@ -477,5 +477,33 @@ namespace SolvaVex
             // The flag is cleared on every call, including counts that match no case.
             Bussiness_Layer.GlobalVariable.isParameterMappingChange = false;
         }
+
+        /// <summary>
+        /// Twin of ChangeAllGrapghSizeMultigraph for the single-trace state, where each of up to
+        /// 40 graphs holds one trace: the graphs in use are stacked in one full-width column and
+        /// share the window height, e.g. a 1200x800 window with 4 graphs gives 1150x200 each.
+        /// </summary>
+        private void ChangeAllGrapghSizeSinglegraph(int noOfGraphToDiaplay)
+        {
+            drawChartX = 50;
+            drawChartY = 30;
+            FormWidth = this.Width;
+            FormHeight = this.Height;
+            subtractHeight = 70;
+            subtractWidth = 80;
+            panel4.Location = new Point(FormWidth + 20, panel4.Location.Y);
+
+            GraphWidth = (this.Width - (50));
+            GraphHeight = this.Height / System.Math.Max(noOfGraphToDiaplay, 1);
+            for (int i = 1; i <= noOfGraphToDiaplay; i++)
+            {
+                Control viewer = this.Controls.Find("winChartViewer" + i, true)[0];
+                viewer.Location = new Point(0, (i - 1) * GraphHeight);
+                viewer.Width = GraphWidth;
+                viewer.Height = GraphHeight;
+            }
+            legendX = GraphWidth - 130;
+            Bussiness_Layer.GlobalVariable.isParameterMappingChange = false;
+        }
     }
 }

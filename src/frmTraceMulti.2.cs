@@ -4,9 +4,6 @@ using System;
 using System.Drawing.Imaging;
 using System.Linq;
 using System.Windows.Forms;
-using static SolvaVex.frmTwoGraphPlayBack;
-using static SolvaVex.frmTracePlaybackSingle;
-using SolvaVex.Data_Access_Layer;
 
 namespace SolvaVex
 {

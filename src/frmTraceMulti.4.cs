@@ -1,4 +1,3 @@
-using SolvaVex.BLL_Methods;
 using SolvaVex.Bussiness_Layer;
 using AUXSoftwareCustomControl;
 using ChartDirector;
@@ -8,7 +7,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
-using static SolvaVex.enum_class;
 using Chart = ChartDirector.Chart;
 using Cursors = System.Windows.Forms.Cursors;
 using DialogResult = System.Windows.Forms.DialogResult;

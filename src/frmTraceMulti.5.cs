@@ -4,7 +4,6 @@ using iTextSharp.text;
 using iTextSharp.text.pdf;
 using SolvaVex.Bussiness_Layer;
 using ChartDirector;
-using AUX_CustomControl;
 
 namespace SolvaVex
 {

@@ -3,9 +3,6 @@ using ChartDirector;
 using System;
 using System.Drawing.Imaging;
 using System.Windows.Forms;
-using static SolvaVex.Globals;
-using static SolvaVex.Resources.CommonFunctions;
-using static SolvaVex.Resources.Languages;
 
 namespace SolvaVex
 {

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Windows.Forms;
 using ChartDirector;
 using SolvaVex.Bussiness_Layer;
-using SolvaVex.DTO;
 
 namespace SolvaVex
 {

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 using System.Management;
 using ChartDirector;
+using Chart = ChartDirector.Chart;
 using SolvaVex.Bussiness_Layer;
 using iTextSharp.text;
 using iTextSharp.text.pdf;

@@ -212,6 +212,8 @@ namespace SolvaVex.Bussiness_Layer
         public static List<PrameterInfo> objParameterListForMultiple = new List<PrameterInfo>();
         //special list for multiple parameter online plot only for digital parameter which we has 1 bit format
         public static List<PrameterInfo> objParameterListForMultipleDigital = new List<PrameterInfo>();
+        //the parameter being added to the two lists above
+        public static PrameterInfo objParameterForMultipleGraph;
 
         //list of selected parameter grouped for multiple parameter online plot
         public static List<List<PrameterInfo>> objParameterListGroup = new List<List<PrameterInfo>>();

@@ -40,6 +40,7 @@ namespace SolvaVex.Presentation_Layer
                 GlobalVariable.objFrmMain.onlineMonitoringToolStripMenuItem1.Enabled = true;
                 GlobalVariable.objFrmMain.graphicalViewToolStripMenuItem.Enabled = true;
                 GlobalVariable.objFrmMain.onlineMonitoringToolStripMenuItem1.Enabled = true;
+                GlobalVariable.isOnlineMonitoring = true;
                 // USB Device detect
             }
             else

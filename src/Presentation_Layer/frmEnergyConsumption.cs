@@ -6,6 +6,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using ChartDirector;
+using DataSet = System.Data.DataSet;
 
 namespace SolvaVex.Presentation_Layer
 {
