@@ -259,7 +259,6 @@ namespace SolvaVex
             this.valueE.HeaderText = "Value(Enter Here)";
             this.valueE.MinimumWidth = 6;
             this.valueE.Name = "valueE";
-            this.valueE.ReadOnly = true;
             this.valueE.Resizable = System.Windows.Forms.DataGridViewTriState.False;
             // 
             // Edit

@@ -82,6 +82,9 @@ namespace SolvaVex
                         // built.
                         dgViewEditable.Rows[rn].Cells["configurationCode"].Value = dr["configparaCode"].ToString();
                         dgViewEditable.Rows[rn].Cells["valueE"].Value = paramValue;
+                        // Locked per cell, not per column: Mono keeps a cell of a read-only column
+                        // locked even after Edit sets the cell's ReadOnly to false.
+                        dgViewEditable.Rows[rn].Cells["valueE"].ReadOnly = true;
                         // Every editable row starts in the locked "Edit" state that
                         // checkValidClick expects.
                         dgViewEditable.Rows[rn].Cells["Edit"].Value = "Edit";

@@ -354,10 +354,11 @@ namespace SolvaVex
                 MessageBox.Show("RTC Form Already Open", "Alert", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
             }
-            new frmCommunicationMode
+            using (frmCommunicationMode form = new frmCommunicationMode
             {
                 StartPosition = FormStartPosition.CenterScreen
-            }.ShowDialog();
+            })
+                form.ShowDialog();
         }
 
         private void playbackToolStripMenuItem_Click(object sender, EventArgs e)
@@ -471,6 +472,7 @@ namespace SolvaVex
             clsMessageFormat.FormOpenSource = "GRAPHVIEW_PARAM_CHANGE";
             frmParameterSelectionCopy.StartPosition = FormStartPosition.CenterScreen;
             frmParameterSelectionCopy.ShowDialog();
+            frmParameterSelectionCopy.Dispose();
         }
 
         private void onlineFaultTableToolStripMenuItem_Click(object sender, EventArgs e)
@@ -546,10 +548,11 @@ namespace SolvaVex
                 MessageBox.Show("Configuration Form Already Open", "Alert", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
             }
-            new frmConfiguration
+            using (frmConfiguration form = new frmConfiguration
             {
                 StartPosition = FormStartPosition.CenterScreen
-            }.ShowDialog();
+            })
+                form.ShowDialog();
         }
 
         /// <summary>
@@ -711,10 +714,11 @@ namespace SolvaVex
                 MessageBox.Show("Set Speed Form Already Open", "Alert", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
             }
-            new frmSetSpeed
+            using (frmSetSpeed form = new frmSetSpeed
             {
                 StartPosition = FormStartPosition.CenterScreen
-            }.ShowDialog();
+            })
+                form.ShowDialog();
         }
 
         private void onDemandParameterStatusToolStripMenuItem_Click(object sender, EventArgs e)
@@ -729,10 +733,11 @@ namespace SolvaVex
                 MessageBox.Show("Get Card Deyails Form Already Open", "Alert", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
             }
-            new frmVCUOnDemandStatus
+            using (frmVCUOnDemandStatus form = new frmVCUOnDemandStatus
             {
                 StartPosition = FormStartPosition.CenterScreen
-            }.ShowDialog();
+            })
+                form.ShowDialog();
         }
 
         private void tractionMotorStatusToolStripMenuItem_Click(object sender, EventArgs e)
@@ -747,10 +752,11 @@ namespace SolvaVex
                 MessageBox.Show("Motor Isolation Form Already Open", "Alert", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
             }
-            new frmMotorIsolation
+            using (frmMotorIsolation form = new frmMotorIsolation
             {
                 StartPosition = FormStartPosition.CenterScreen
-            }.ShowDialog();
+            })
+                form.ShowDialog();
         }
 
         /// <summary>
@@ -758,10 +764,11 @@ namespace SolvaVex
         /// </summary>
         private void energyMonitoringToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            new SolvaVex.Presentation_Layer.frmEnergyConsumption
+            using (SolvaVex.Presentation_Layer.frmEnergyConsumption form = new SolvaVex.Presentation_Layer.frmEnergyConsumption
             {
                 StartPosition = FormStartPosition.CenterScreen
-            }.ShowDialog();
+            })
+                form.ShowDialog();
         }
 
         private void viewLocoParametersToolStripMenuItem_Click(object sender, EventArgs e)
@@ -776,10 +783,11 @@ namespace SolvaVex
                 MessageBox.Show("View Loco Parameters Form Already Open", "Alert", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
             }
-            new frmShowSignals
+            using (frmShowSignals form = new frmShowSignals
             {
                 StartPosition = FormStartPosition.CenterScreen
-            }.ShowDialog();
+            })
+                form.ShowDialog();
         }
 
         private void toolStripShowEnergy_Click(object sender, EventArgs e)
@@ -794,10 +802,11 @@ namespace SolvaVex
                 MessageBox.Show("Show Energy Form Already Open", "Alert", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
             }
-            new frmEnergyInformation
+            using (frmEnergyInformation form = new frmEnergyInformation
             {
                 StartPosition = FormStartPosition.CenterScreen
-            }.ShowDialog();
+            })
+                form.ShowDialog();
         }
 
         /// <summary>
@@ -942,7 +951,7 @@ namespace SolvaVex
             this.lblTime.FlatStyle = FlatStyle.Popup;
             this.lblTime.Font = new Font("Microsoft Sans Serif", 12f, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.lblTime.ForeColor = Color.Aqua;
-            this.lblTime.Location = new Point(2338, 2);
+            this.lblTime.Location = new Point(1163, 2);
             this.lblTime.Name = "lblTime";
             this.lblTime.Size = new Size(189, 59);
             this.lblTime.TabIndex = 4;

@@ -21,6 +21,11 @@ namespace SolvaVex
         {
             try
             {
+                if (clsMessageFormat.resetData)
+                {
+                    ResetData();
+                    clsMessageFormat.resetData = false;
+                }
                 backgroundCounter = 0;
 
                 // If no parameters are selected, nothing is sent and the charts are left as they

@@ -1,7 +1,8 @@
 // Stands in for the Visual Studio generated Resources.Designer.cs (and its Resources.resx), which the
 // repository does not contain. The 38 image names the code reads are kept; the pictures themselves are
-// lost, so each is a plain 16x16 placeholder made in code: transparent, except the names that mean a
-// colour (motor and parameter status), which are filled with that colour so the screens stay readable.
+// lost, so each is a plain 16x16 placeholder made in code: a grey outline, so buttons that show only
+// a picture can still be found, except the names that mean a colour (motor and parameter status),
+// which are filled with that colour so the screens stay readable.
 // Each image is made once and the same instance is returned on every later read.
 using System.Collections.Generic;
 using System.Drawing;
@@ -20,10 +21,12 @@ namespace SolvaVex.Properties
                 if (!images.TryGetValue(name, out Bitmap image))
                 {
                     image = new Bitmap(16, 16);
-                    if (colour != default)
+                    using (Graphics g = Graphics.FromImage(image))
                     {
-                        using (Graphics g = Graphics.FromImage(image))
+                        if (colour != default)
                             g.Clear(colour);
+                        else
+                            g.DrawRectangle(Pens.Gray, 0, 0, 15, 15);
                     }
                     images[name] = image;
                 }
@@ -50,7 +53,7 @@ namespace SolvaVex.Properties
         internal static Bitmap GreyStatus => Placeholder(Color.Gray);
         internal static Bitmap icons_play => Placeholder();
         internal static Bitmap led => Placeholder();
-        internal static Bitmap MainFormBackground => Placeholder();
+        internal static Bitmap MainFormBackground => Placeholder(Color.Transparent);
         internal static Bitmap mcu_config => Placeholder();
         internal static Bitmap no_usb_plug_in => Placeholder();
         internal static Bitmap offline_fault => Placeholder();

@@ -1,8 +1,9 @@
 // Stand-in for ChartDirector's WinChartViewer (the Windows Forms chart viewer of the commercial
 // ChartDirector library, netchartdir.dll), with only the members SolvaVex uses. It is a PictureBox
-// that shows its chart's picture, keeps a horizontal viewport over full ranges set per id, raises
-// ViewPortChanged and MouseMovePlotArea, scrolls or zooms the viewport with the mouse as
-// MouseUsage says, and shows the title of the image-map area under the mouse as a tool tip.
+// that shows its chart's picture at the picture's size, keeps a horizontal viewport over full
+// ranges set per id, raises ViewPortChanged and MouseMovePlotArea, scrolls or zooms the viewport
+// with the mouse as MouseUsage says, and shows the title of the image-map area under the mouse as a
+// tool tip.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -67,7 +68,7 @@ namespace ChartDirector
         public int InitialDelay { get => toolTip.InitialDelay; set => toolTip.InitialDelay = value; }
         public int ReshowDelay { get => toolTip.ReshowDelay; set => toolTip.ReshowDelay = value; }
 
-        /// <summary>The chart shown; setting it draws the chart and shows its picture.</summary>
+        /// <summary>The chart shown; setting it draws the chart, shows its picture and sizes the viewer to that picture.</summary>
         public BaseChart Chart
         {
             get => chart;
@@ -76,6 +77,8 @@ namespace ChartDirector
                 BaseChart old = chart;
                 chart = value;
                 updateDisplay();
+                if (Image != null)
+                    ClientSize = Image.Size;
                 if (old != null && old != value)
                     old.ReleasePictures();
             }

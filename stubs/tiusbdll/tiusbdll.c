@@ -73,9 +73,20 @@ intptr_t InitializeDevice(uint16_t vid, uint16_t pid, void *guid, int32_t *drive
     return current_fd >= 0 ? current_fd + 1 : 0;
 }
 
+/* True when the VCU has closed its end: a write to a device that has gone away fails, as with an
+   unplugged device, instead of vanishing into a socket whose reply can never come. */
+static int vcu_gone(int fd)
+{
+    uint8_t b;
+    ssize_t n = recv(fd, &b, 1, MSG_PEEK | MSG_DONTWAIT);
+    return n == 0 || (n < 0 && errno != EAGAIN && errno != EWOULDBLOCK && errno != EINTR);
+}
+
 int32_t WriteUSBPacket(intptr_t handle, const uint8_t *buffer, uint32_t size, uint32_t *written)
 {
     uint32_t done = 0;
+    if (handle > 0 && vcu_gone((int)handle - 1))
+        handle = 0;
     while (handle > 0 && done < size) {
         ssize_t n = send((int)handle - 1, buffer + done, size - done, MSG_NOSIGNAL);
         if (n <= 0)
