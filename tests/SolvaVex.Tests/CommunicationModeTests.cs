@@ -19,17 +19,14 @@ namespace SolvaVex.Tests
         private string OpenCommunicationMode(bool pressVerifyAgain = false)
         {
             string message = null;
-            Ui.Run(() => Ui.Get<ToolStripMenuItem>(Ui.Main, "stripRS3232").PerformClick(), form =>
+            Ui.OnScreen<frmCommunicationMode>("stripRS3232", form =>
             {
-                if (!(form is frmCommunicationMode))
-                    return null;
                 if (pressVerifyAgain)
                 {
                     vcu.Start();
                     Ui.Get<Button>(form, "btnVerifyUSB").PerformClick();
                 }
                 message = Ui.Get<Label>(form, "lblMessage").Text;
-                return DialogResult.Cancel;
             });
             return message;
         }

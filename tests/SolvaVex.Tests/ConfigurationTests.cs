@@ -16,30 +16,6 @@ namespace SolvaVex.Tests
             this.vcu = vcu;
         }
 
-        /// <summary>
-        /// As a user does: Communication Mode, then the toolbar's MCU Configuration button; runs the
-        /// steps on the open screen, then closes it.
-        /// </summary>
-        private static void OnConfigurationScreen(Action<frmConfiguration> steps)
-        {
-            bool started = false;
-            Ui.Run(() => Ui.Get<ToolStripMenuItem>(Ui.Main, "stripRS3232").PerformClick(),
-                form => form is Presentation_Layer.frmCommunicationMode ? DialogResult.Cancel : (DialogResult?)null);
-            Ui.Run(() => Ui.Get<ToolStripButton>(Ui.Main, "tsOnlineMonitoring").PerformClick(), form =>
-            {
-                if (!(form is frmConfiguration screen) || started)
-                    return null;
-                started = true;
-                steps(screen);
-                return DialogResult.Cancel;
-            });
-        }
-
-        private static List<string> Press(frmConfiguration screen, string button)
-        {
-            return Ui.Run(() => Ui.Get<Button>(screen, button).PerformClick());
-        }
-
         /// <summary>"tag=value" for each row of the editable grid, then of the fixed one.</summary>
         private static string[] Values(frmConfiguration screen)
         {
@@ -77,17 +53,18 @@ namespace SolvaVex.Tests
             string[] first = null, afterSet = null, afterDefault = null;
             List<string> setMessages = null;
 
-            OnConfigurationScreen(screen =>
+            Ui.FindDevice();
+            Ui.OnScreen<frmConfiguration>("tsOnlineMonitoring", screen =>
             {
-                Press(screen, "btnGetConfiguration");
+                Ui.Press(screen, "btnGetConfiguration");
                 first = Values(screen);
                 Enter(screen, 0, "1234");
                 Enter(screen, 1, "2500");
-                setMessages = Press(screen, "btnSetConfiguration");
-                Press(screen, "btnGetConfiguration");
+                setMessages = Ui.Press(screen, "btnSetConfiguration");
+                Ui.Press(screen, "btnGetConfiguration");
                 afterSet = Values(screen);
-                Press(screen, "btnSetDefaultConfig");
-                Press(screen, "btnGetConfiguration");
+                Ui.Press(screen, "btnSetDefaultConfig");
+                Ui.Press(screen, "btnGetConfiguration");
                 afterDefault = Values(screen);
             });
 
@@ -111,13 +88,14 @@ namespace SolvaVex.Tests
             List<string> messages = new List<string>();
             int before = vcu.Lines.Length;
 
-            OnConfigurationScreen(screen =>
+            Ui.FindDevice();
+            Ui.OnScreen<frmConfiguration>("tsOnlineMonitoring", screen =>
             {
-                Press(screen, "btnGetConfiguration");
+                Ui.Press(screen, "btnGetConfiguration");
                 Enter(screen, 2, "345");
-                Press(screen, "btnSetConfiguration");
+                Ui.Press(screen, "btnSetConfiguration");
                 foreach (string button in new[] { "btnSave", "btnStartSimulation", "btnLVMode", "btnStopSimulation", "btncalOffset" })
-                    messages.AddRange(Press(screen, button));
+                    messages.AddRange(Ui.Press(screen, button));
             });
 
             Assert.Equal(new[]
@@ -139,13 +117,14 @@ namespace SolvaVex.Tests
             int before = 0;
             bool setEnabled = true;
 
-            OnConfigurationScreen(screen =>
+            Ui.FindDevice();
+            Ui.OnScreen<frmConfiguration>("tsOnlineMonitoring", screen =>
             {
-                Press(screen, "btnGetConfiguration");
+                Ui.Press(screen, "btnGetConfiguration");
                 before = vcu.Lines.Length;
                 messages = Enter(screen, 0, "30001");
                 setEnabled = Ui.Get<Button>(screen, "btnSetConfiguration").Enabled;
-                Press(screen, "btnSetConfiguration");
+                Ui.Press(screen, "btnSetConfiguration");
             });
 
             Assert.Equal(new[] { "Value of Speed Limit Parameter Can't be more than 30000" }, messages);
@@ -162,10 +141,11 @@ namespace SolvaVex.Tests
 
             try
             {
-                OnConfigurationScreen(screen =>
+                Ui.FindDevice();
+                Ui.OnScreen<frmConfiguration>("tsOnlineMonitoring", screen =>
                 {
                     vcu.Stop();
-                    messages = Press(screen, "btnGetConfiguration");
+                    messages = Ui.Press(screen, "btnGetConfiguration");
                     values = Values(screen);
                 });
             }

@@ -25,19 +25,10 @@ namespace SolvaVex.Tests
         /// </summary>
         private static void OnEnergyScreen(bool withDevice, Action<frmEnergyConsumption> steps)
         {
-            bool started = false;
             GlobalVariable.isOnlineMonitoring = false;
             if (withDevice)
-                Ui.Run(() => Ui.Get<ToolStripMenuItem>(Ui.Main, "stripRS3232").PerformClick(),
-                    form => form is frmCommunicationMode ? DialogResult.Cancel : (DialogResult?)null);
-            Ui.Run(() => Ui.Get<ToolStripMenuItem>(Ui.Main, "energyMonitoringToolStripMenuItem").PerformClick(), form =>
-            {
-                if (!(form is frmEnergyConsumption screen) || started)
-                    return null;
-                started = true;
-                steps(screen);
-                return DialogResult.Cancel;
-            });
+                Ui.FindDevice();
+            Ui.OnScreen("energyMonitoringToolStripMenuItem", steps);
         }
 
         /// <summary>The 16-bit words of the stand-in's last EnergyMonitoring reply.</summary>

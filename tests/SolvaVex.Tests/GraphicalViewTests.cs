@@ -65,8 +65,7 @@ namespace SolvaVex.Tests
         public void SingleGraphPlotsTheVcuValuesOfTheSelectedParameters()
         {
             GlobalVariable.isOnlineMonitoring = false;
-            Ui.Run(() => Ui.Get<ToolStripMenuItem>(Ui.Main, "stripRS3232").PerformClick(),
-                form => form is frmCommunicationMode ? DialogResult.Cancel : (DialogResult?)null);
+            Ui.FindDevice();
             Dictionary<string, List<double>> plotted = null;
             byte[] reply = null;
             bool ran = false;

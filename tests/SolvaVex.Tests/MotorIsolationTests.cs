@@ -1,4 +1,3 @@
-using System;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -17,31 +16,6 @@ namespace SolvaVex.Tests
             this.vcu = vcu;
         }
 
-        /// <summary>
-        /// As a user does: Communication Mode, then Traction Motor Status; runs the steps on the open
-        /// screen, then closes it.
-        /// </summary>
-        private static void OnMotorScreen(Action<frmMotorIsolation> steps)
-        {
-            bool started = false;
-            Ui.Run(() => Ui.Get<ToolStripMenuItem>(Ui.Main, "stripRS3232").PerformClick(),
-                form => form is frmCommunicationMode ? DialogResult.Cancel : (DialogResult?)null);
-            Ui.Run(() => Ui.Get<ToolStripMenuItem>(Ui.Main, "tractionMotorStatusToolStripMenuItem").PerformClick(), form =>
-            {
-                if (!(form is frmMotorIsolation screen) || started)
-                    return null;
-                started = true;
-                steps(screen);
-                return DialogResult.Cancel;
-            });
-        }
-
-        /// <summary>Presses a motor button and answers the confirmation.</summary>
-        private static void Press(frmMotorIsolation screen, string button, DialogResult answer)
-        {
-            Ui.Run(() => Ui.Get<Button>(screen, button).PerformClick(), form => form is frmInputForm ? answer : (DialogResult?)null);
-        }
-
         /// <summary>Waits until the motor's picture shows the colour.</summary>
         private static bool Shows(frmMotorIsolation screen, int motor, Color colour, int timeoutMs = 5000)
         {
@@ -53,12 +27,13 @@ namespace SolvaVex.Tests
         {
             bool green = false, red = false, greenAgain = false;
 
-            OnMotorScreen(screen =>
+            Ui.FindDevice();
+            Ui.OnScreen<frmMotorIsolation>("tractionMotorStatusToolStripMenuItem", screen =>
             {
                 green = Shows(screen, 3, Color.Green);
-                Press(screen, "btnIsolate_TM3", DialogResult.OK);
+                Ui.Press(screen, "btnIsolate_TM3", Ui.AnswerConfirmation(DialogResult.OK));
                 red = Shows(screen, 3, Color.Red) && vcu.WaitForLine("motor 3 isolated");
-                Press(screen, "btnReconnect_TM3", DialogResult.OK);
+                Ui.Press(screen, "btnReconnect_TM3", Ui.AnswerConfirmation(DialogResult.OK));
                 greenAgain = Shows(screen, 3, Color.Green) && vcu.WaitForLine("motor 3 reconnected");
             });
 
@@ -72,9 +47,10 @@ namespace SolvaVex.Tests
         {
             bool stillGreen = false;
 
-            OnMotorScreen(screen =>
+            Ui.FindDevice();
+            Ui.OnScreen<frmMotorIsolation>("tractionMotorStatusToolStripMenuItem", screen =>
             {
-                Press(screen, "btnIsolate_TM2", DialogResult.Cancel);
+                Ui.Press(screen, "btnIsolate_TM2", Ui.AnswerConfirmation(DialogResult.Cancel));
                 Ui.Pump(500);
                 stillGreen = Shows(screen, 2, Color.Green, 0);
             });
@@ -89,7 +65,8 @@ namespace SolvaVex.Tests
             bool said = false, kept = false, recovered = false;
             try
             {
-                OnMotorScreen(screen =>
+                Ui.FindDevice();
+                Ui.OnScreen<frmMotorIsolation>("tractionMotorStatusToolStripMenuItem", screen =>
                 {
                     Shows(screen, 1, Color.Green);
                     vcu.Stop();

@@ -25,19 +25,13 @@ namespace SolvaVex.Tests
         {
             string[] rows = null;
             List<string> messages = null;
-            bool pressed = false;
-            Ui.Run(() => Ui.Get<ToolStripMenuItem>(Ui.Main, "stripRS3232").PerformClick(),
-                form => form is frmCommunicationMode ? DialogResult.Cancel : (DialogResult?)null);
-            Ui.Run(() => Ui.Get<ToolStripMenuItem>(Ui.Main, "onDemandParameterStatusToolStripMenuItem").PerformClick(), form =>
+            Ui.FindDevice();
+            Ui.OnScreen<frmVCUOnDemandStatus>("onDemandParameterStatusToolStripMenuItem", screen =>
             {
-                if (!(form is frmVCUOnDemandStatus) || pressed)
-                    return null;
-                pressed = true;
-                messages = Ui.Run(() => Ui.Get<Button>(form, "button1").PerformClick());
-                rows = Ui.Get<DataGridView>(form, "dgViewEditable").Rows.Cast<DataGridViewRow>()
+                messages = Ui.Press(screen, "button1");
+                rows = Ui.Get<DataGridView>(screen, "dgViewEditable").Rows.Cast<DataGridViewRow>()
                     .Select(row => string.Join("|", new[] { "parameterName", "CurrentValue", "cpu1col", "cpu2col" }.Select(column => row.Cells[column].Value)))
                     .ToArray();
-                return DialogResult.Cancel;
             });
             return (rows, messages);
         }

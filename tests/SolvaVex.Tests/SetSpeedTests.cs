@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using SolvaVex.Presentation_Layer;
 using Xunit;
 
 namespace SolvaVex.Tests
@@ -24,21 +23,15 @@ namespace SolvaVex.Tests
         private List<string> SetSpeed(params string[] entries)
         {
             List<string> messages = new List<string>();
-            bool started = false;
-            Ui.Run(() => Ui.Get<ToolStripMenuItem>(Ui.Main, "stripRS3232").PerformClick(),
-                form => form is frmCommunicationMode ? DialogResult.Cancel : (DialogResult?)null);
-            Ui.Run(() => Ui.Get<ToolStripMenuItem>(Ui.Main, "setSpeedToolStripMenuItem").PerformClick(), form =>
+            Ui.FindDevice();
+            Ui.OnScreen<frmSetSpeed>("setSpeedToolStripMenuItem", form =>
             {
-                if (!(form is frmSetSpeed) || started)
-                    return null;
-                started = true;
-                screen = (frmSetSpeed)form;
+                screen = form;
                 foreach (string entry in entries)
                 {
                     Ui.Get<TextBox>(form, "txtSpeed").Text = entry;
-                    messages.AddRange(Ui.Run(() => Ui.Get<Button>(form, "btnSetSpeed").PerformClick()));
+                    messages.AddRange(Ui.Press(form, "btnSetSpeed"));
                 }
-                return DialogResult.Cancel;
             });
             return messages;
         }

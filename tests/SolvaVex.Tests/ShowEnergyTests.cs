@@ -4,7 +4,6 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using SolvaVex.Presentation_Layer;
 using Xunit;
 
 namespace SolvaVex.Tests
@@ -17,32 +16,6 @@ namespace SolvaVex.Tests
         public ShowEnergyTests(VcuStandInFixture vcu)
         {
             this.vcu = vcu;
-        }
-
-        /// <summary>
-        /// Finds the device through Communication Mode, as a user does, then opens Show Energy
-        /// from the menu and works on it once before closing it.
-        /// </summary>
-        private static void OnScreen(Action<frmEnergyInformation> work)
-        {
-            Ui.Run(() => Ui.Get<ToolStripMenuItem>(Ui.Main, "stripRS3232").PerformClick(), form => form is frmCommunicationMode ? DialogResult.Cancel : (DialogResult?)null);
-            Ui.Run(() => Ui.Get<ToolStripMenuItem>(Ui.Main, "toolStripShowEnergy").PerformClick(), form =>
-            {
-                if (!(form is frmEnergyInformation screen))
-                    return null;
-                work(screen);
-                return DialogResult.Cancel;
-            });
-        }
-
-        /// <summary>
-        /// Presses a button of the screen with a timer of its own for the dialogs it opens (Mono
-        /// does not tick the timer that opened the screen again while its tick runs); returns the
-        /// message boxes' texts.
-        /// </summary>
-        private static List<string> Press(Form screen, string button, Func<Form, DialogResult?> answer = null)
-        {
-            return Ui.Run(() => Ui.Get<Button>(screen, button).PerformClick(), answer);
         }
 
         /// <summary>
@@ -79,13 +52,14 @@ namespace SolvaVex.Tests
             string[] totals = null;
             int rows = 0;
 
-            OnScreen(screen =>
+            Ui.FindDevice();
+            Ui.OnScreen<frmEnergyInformation>("toolStripShowEnergy", screen =>
             {
-                messages.AddRange(Press(screen, "btnRecordCount"));
+                messages.AddRange(Ui.Press(screen, "btnRecordCount"));
                 totals = new[] { "lblStartDateofEnergyRecording", "lblTotalConsumedEnergy", "lblTotalRegenrativeEnergy", "lblTotalDistance" }
                     .Select(name => Ui.Get<Label>(screen, name).Text).ToArray();
                 rows = Ui.Get<DataGridView>(screen, "dgvDataGrid").Rows.Count;
-                messages.AddRange(Press(screen, "btnSavePDF", form => SaveAs(form, pdf)));
+                messages.AddRange(Ui.Press(screen, "btnSavePDF", form => SaveAs(form, pdf)));
             });
 
             // The stand-in holds five days: 1500 + 120 i kWh consumed, 300 + 25 i regenerated,
@@ -114,24 +88,24 @@ namespace SolvaVex.Tests
             int before = 0;
             List<string> messages = new List<string>();
             string consumed = null;
-            Func<Form, DialogResult?> cancel = form => form is frmInputForm ? DialogResult.Cancel : (DialogResult?)null;
-            Func<Form, DialogResult?> ok = form => form is frmInputForm ? DialogResult.OK : (DialogResult?)null;
 
-            OnScreen(screen =>
+            Ui.FindDevice();
+            Ui.OnScreen<frmEnergyInformation>("toolStripShowEnergy", screen =>
             {
                 before = vcu.Lines.Length;
-                messages.AddRange(Press(screen, "btnClearCount", cancel));
-                messages.AddRange(Press(screen, "btnClearAccumEnergy", cancel));
+                messages.AddRange(Ui.Press(screen, "btnClearCount", Ui.AnswerConfirmation(DialogResult.Cancel)));
+                messages.AddRange(Ui.Press(screen, "btnClearAccumEnergy", Ui.AnswerConfirmation(DialogResult.Cancel)));
                 Ui.Pump(300);
             });
             Assert.Empty(messages);
             Assert.DoesNotContain(vcu.Lines.Skip(before), l => l.StartsWith("request"));
 
-            OnScreen(screen =>
+            Ui.FindDevice();
+            Ui.OnScreen<frmEnergyInformation>("toolStripShowEnergy", screen =>
             {
-                messages.AddRange(Press(screen, "btnClearCount", ok));
-                messages.AddRange(Press(screen, "btnClearAccumEnergy", ok));
-                messages.AddRange(Press(screen, "btnRecordCount"));
+                messages.AddRange(Ui.Press(screen, "btnClearCount", Ui.AnswerConfirmation(DialogResult.OK)));
+                messages.AddRange(Ui.Press(screen, "btnClearAccumEnergy", Ui.AnswerConfirmation(DialogResult.OK)));
+                messages.AddRange(Ui.Press(screen, "btnRecordCount"));
                 consumed = Ui.Get<Label>(screen, "lblTotalConsumedEnergy").Text;
             });
             Assert.True(vcu.WaitForLine("energy days cleared"));
@@ -147,7 +121,8 @@ namespace SolvaVex.Tests
             vcu.Stop();
             try
             {
-                OnScreen(screen => messages.AddRange(Press(screen, "btnRecordCount")));
+                Ui.FindDevice();
+                Ui.OnScreen<frmEnergyInformation>("toolStripShowEnergy", screen => messages.AddRange(Ui.Press(screen, "btnRecordCount")));
             }
             finally
             {

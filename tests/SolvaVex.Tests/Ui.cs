@@ -6,6 +6,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using SolvaVex.Bussiness_Layer;
+using SolvaVex.Presentation_Layer;
 
 namespace SolvaVex.Tests
 {
@@ -123,6 +124,48 @@ namespace SolvaVex.Tests
                 timer.Dispose();
             }
             return messages;
+        }
+
+        /// <summary>
+        /// Opens Communication Mode from the main menu and closes it, as a user does first, so the
+        /// program finds the VCU.
+        /// </summary>
+        public static void FindDevice()
+        {
+            Run(() => Get<ToolStripMenuItem>(Main, "stripRS3232").PerformClick(), form => form is frmCommunicationMode ? DialogResult.Cancel : (DialogResult?)null);
+        }
+
+        /// <summary>
+        /// Clicks the main window's menu item or toolbar button held in the field, runs the steps
+        /// once on the first screen of type T that opens, then closes it with Cancel.
+        /// </summary>
+        public static void OnScreen<T>(string mainItemField, Action<T> steps) where T : Form
+        {
+            bool started = false;
+            Run(() => Get<ToolStripItem>(Main, mainItemField).PerformClick(), form =>
+            {
+                if (!(form is T screen) || started)
+                    return null;
+                started = true;
+                steps(screen);
+                return DialogResult.Cancel;
+            });
+        }
+
+        /// <summary>
+        /// Presses a button of the screen with a timer of its own for the dialogs it opens (Mono
+        /// does not tick the timer that opened the screen again while its tick runs); returns the
+        /// message boxes' texts.
+        /// </summary>
+        public static List<string> Press(Form screen, string button, Func<Form, DialogResult?> answer = null)
+        {
+            return Run(() => Get<Button>(screen, button).PerformClick(), answer);
+        }
+
+        /// <summary>An answer for Run or Press: the program's confirmation dialog (frmInputForm) gets the result.</summary>
+        public static Func<Form, DialogResult?> AnswerConfirmation(DialogResult answer)
+        {
+            return form => form is frmInputForm ? answer : (DialogResult?)null;
         }
 
         private static string FindRepoRoot()

@@ -20,32 +20,6 @@ namespace SolvaVex.Tests
             this.vcu = vcu;
         }
 
-        /// <summary>
-        /// Finds the device through Communication Mode, as a user does, then opens View Loco
-        /// Parameters from the menu and works on it once before closing it.
-        /// </summary>
-        private static void OnScreen(Action<frmShowSignals> work)
-        {
-            Ui.Run(() => Ui.Get<ToolStripMenuItem>(Ui.Main, "stripRS3232").PerformClick(), form => form is frmCommunicationMode ? DialogResult.Cancel : (DialogResult?)null);
-            Ui.Run(() => Ui.Get<ToolStripMenuItem>(Ui.Main, "viewLocoParametersToolStripMenuItem").PerformClick(), form =>
-            {
-                if (!(form is frmShowSignals screen))
-                    return null;
-                work(screen);
-                return DialogResult.Cancel;
-            });
-        }
-
-        /// <summary>
-        /// Presses a button of the screen with a timer of its own for the dialogs it opens (Mono
-        /// does not tick the timer that opened the screen again while its tick runs); returns the
-        /// message boxes' texts.
-        /// </summary>
-        private static List<string> Press(Form screen, string button, Func<Form, DialogResult?> answer = null)
-        {
-            return Ui.Run(() => Ui.Get<Button>(screen, button).PerformClick(), answer);
-        }
-
         /// <summary>The bytes of the stand-in's last reply of this type.</summary>
         private byte[] LastReply(string type)
         {
@@ -66,10 +40,11 @@ namespace SolvaVex.Tests
             string download = null, processed = null;
             try
             {
-                OnScreen(screen =>
+                Ui.FindDevice();
+                Ui.OnScreen<frmShowSignals>("viewLocoParametersToolStripMenuItem", screen =>
                 {
-                    messages.AddRange(Press(screen, "btnDownloadSignal"));
-                    messages.AddRange(Press(screen, "btnProcess"));
+                    messages.AddRange(Ui.Press(screen, "btnDownloadSignal"));
+                    messages.AddRange(Ui.Press(screen, "btnProcess"));
                     download = Path.Combine("CriticalParam", Ui.Get<string>(screen, "strDownloadFileName"));
                     processed = Path.Combine("CriticalParam", Ui.Get<string>(screen, "strProcessFileName"));
                 });
@@ -112,19 +87,21 @@ namespace SolvaVex.Tests
             List<string> messages = new List<string>();
             string count = null;
 
-            OnScreen(screen =>
+            Ui.FindDevice();
+            Ui.OnScreen<frmShowSignals>("viewLocoParametersToolStripMenuItem", screen =>
             {
                 before = vcu.Lines.Length;
-                messages.AddRange(Press(screen, "btnClearCount", form => form is frmInputForm ? DialogResult.Cancel : (DialogResult?)null));
+                messages.AddRange(Ui.Press(screen, "btnClearCount", Ui.AnswerConfirmation(DialogResult.Cancel)));
                 Ui.Pump(300);
             });
             Assert.Empty(messages);
             Assert.DoesNotContain(vcu.Lines.Skip(before), l => l.StartsWith("request"));
 
-            OnScreen(screen =>
+            Ui.FindDevice();
+            Ui.OnScreen<frmShowSignals>("viewLocoParametersToolStripMenuItem", screen =>
             {
-                messages.AddRange(Press(screen, "btnClearCount", form => form is frmInputForm ? DialogResult.OK : (DialogResult?)null));
-                messages.AddRange(Press(screen, "btnRecordCount"));
+                messages.AddRange(Ui.Press(screen, "btnClearCount", Ui.AnswerConfirmation(DialogResult.OK)));
+                messages.AddRange(Ui.Press(screen, "btnRecordCount"));
                 count = Ui.Get<TextBox>(screen, "txtRecordCount").Text;
             });
             Assert.True(vcu.WaitForLine("critical records cleared"));
