@@ -99,8 +99,8 @@ namespace SolvaVex.Presentation_Layer
             {
                 // Apply of the graph view ends in the graph window, as the single graph path does.
                 this.Hide();
-                frmMultipleGraph frm2 = new frmMultipleGraph();
-                frm2.ShowDialog();
+                using (frmMultipleGraph frm2 = new frmMultipleGraph())
+                    frm2.ShowDialog();
             }
             Close();
         }
