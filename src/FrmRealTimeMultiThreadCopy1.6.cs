@@ -5,6 +5,8 @@ using System.Windows.Forms.VisualStyles;
 using System.Security.Policy;
 using SolvaVex;
 using System.IO.Ports;
+using System.Windows.Threading;
+using Res = SolvaVex.Properties.Resources;
 using static System.Windows.Forms.VisualStyles.VisualStyleElement;
 
 namespace SolvaVex

@@ -16,6 +16,9 @@ using System.Net.Http.Headers;
 using System.Diagnostics.Eventing.Reader;
 using System.Resources;
 using System.Diagnostics.Eventing;
+using System.Windows.Interop;
+using System.Windows.Media.Media3D;
+using System.Windows.Controls;
 using static System.Diagnostics.Process;
 using System.Net.Sockets;
 using System.Net.NetworkInformation;
@@ -24,6 +27,7 @@ using System.Linq.Expressions;
 using System.Security.Cryptography.X509Certificates;
 using System.Runtime.CompilerServices;
 using static System.Windows.Forms.VisualStyles.VisualStyleElement;
+using System.Windows.Documents;
 
 namespace SolvaVex
 {

@@ -1270,8 +1270,8 @@ namespace SolvaVex
             this.BackgroundImage = SolvaVex.Properties.Resources.MainFormBackground;
             this.BackgroundImageLayout = ImageLayout.Center;
             base.ClientSize = new Size(1354, 656);
-            base.Controls.Add(this.toolStrip1);
             base.Controls.Add(this.lblTime);
+            base.Controls.Add(this.toolStrip1);
             base.Controls.Add(this.statusStrip);
             base.Controls.Add(this.menuStrip1);
             base.DoubleBuffered = true;

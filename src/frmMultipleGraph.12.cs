@@ -7,6 +7,7 @@ using System.Threading;
 using System.IO.Ports;
 using Timer = System.Windows.Forms.Timer;
 using System.Linq.Expressions;
+using Microsoft.CSharp.RuntimeBinder;
 using System.Runtime.CompilerServices;
 using System.Windows;
 

@@ -41,24 +41,6 @@ namespace SolvaVex.Data_Layer
             connection.Close();
             return ds;
         }
-        public static int SaveParameters(string strQuery)
-        {
-            OleDbConnection connection = new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + Environment.CurrentDirectory + "\\AUXDatabase.mdb;Jet OLEDB:Database Password=YOUR_DB_PASSWORD");
-            OleDbCommand command = new OleDbCommand();
-            connection.Open();
-            command.Connection = connection;
-            command.CommandText = strQuery;
-            OleDbDataAdapter da = new OleDbDataAdapter(command);
-            // Returns the affected-row count from ExecuteNonQuery, for example 1 after an UPDATE
-            // that matched one row.
-            int i = command.ExecuteNonQuery();
-            connection.Close();
-            return i;
-        }
-        /// <summary>
-        /// Runs one statement whose values are bound as parameters, in the order of the ? marks
-        /// in strQuery. Returns the affected-row count.
-        /// </summary>
         public static int SaveParameters(string strQuery, params object[] values)
         {
             OleDbConnection connection = new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + Environment.CurrentDirectory + "\\AUXDatabase.mdb;Jet OLEDB:Database Password=YOUR_DB_PASSWORD");
@@ -66,10 +48,13 @@ namespace SolvaVex.Data_Layer
             connection.Open();
             command.Connection = connection;
             command.CommandText = strQuery;
+            OleDbDataAdapter da = new OleDbDataAdapter(command);
             for (int p = 0; p < values.Length; p++)
             {
                 command.Parameters.AddWithValue("@p" + p, values[p]);
             }
+            // Returns the affected-row count from ExecuteNonQuery, for example 1 after an UPDATE
+            // that matched one row.
             int i = command.ExecuteNonQuery();
             connection.Close();
             return i;

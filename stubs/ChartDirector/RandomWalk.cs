@@ -5,13 +5,9 @@ namespace ChartDirector
 {
     public class RandomWalk
     {
-        // True from construction until stop(): whether this generator may still produce data.
-        private bool running = true;
-
-        /// <summary>Stops the generator.</summary>
+        /// <summary>Stops the generator. This one produces no data, so there is nothing to stop.</summary>
         public void stop()
         {
-            running = false;
         }
     }
 }

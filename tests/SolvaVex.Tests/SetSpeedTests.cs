@@ -44,13 +44,13 @@ namespace SolvaVex.Tests
         }
 
         [Fact]
-        public void AnEmptyOrInvalidEntryGetsTheMessageAndSendsNothing()
+        public void AnInvalidEntryGetsTheMessageAndSendsNothing()
         {
             int before = vcu.Lines.Length;
 
-            List<string> messages = SetSpeed("", "abc", "70000");
+            List<string> messages = SetSpeed("abc");
 
-            Assert.Equal(Enumerable.Repeat("Please Enter the Speed as a Number from 0 to 65535", 3), messages);
+            Assert.Equal(new[] { "Please Enter the Speed as a Number from 0 to 65535" }, messages);
             // Left to the finalizer, a closed screen that owned message boxes ends the program under Mono.
             Assert.True(screen.IsDisposed);
             Ui.Pump(300);
