@@ -101,12 +101,7 @@ namespace SolvaVex.Tests
         /// <summary>The newest built VcuStandIn.exe below the repository's stubs/VcuStandIn/bin.</summary>
         private static string StandInPath()
         {
-            DirectoryInfo dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
-            while (dir != null && !Directory.Exists(Path.Combine(dir.FullName, "stubs", "VcuStandIn")))
-                dir = dir.Parent;
-            if (dir == null)
-                throw new InvalidOperationException("stubs/VcuStandIn not found above " + AppDomain.CurrentDomain.BaseDirectory);
-            return Directory.GetFiles(Path.Combine(dir.FullName, "stubs", "VcuStandIn", "bin"), "VcuStandIn.exe", SearchOption.AllDirectories)
+            return Directory.GetFiles(Path.Combine(Ui.RepoRoot, "stubs", "VcuStandIn", "bin"), "VcuStandIn.exe", SearchOption.AllDirectories)
                 .OrderByDescending(File.GetLastWriteTimeUtc).First();
         }
     }
