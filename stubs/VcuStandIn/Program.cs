@@ -44,7 +44,6 @@ namespace VcuStandIn
         static uint consumedTotal, regenTotal, distanceTotal;
         static readonly byte[] motors = new byte[6];
         static readonly ushort[] config = new ushort[256];
-        static ushort[] savedConfig;
         static bool simulation, lvMode, dashboardOn;
         static int adcOffsetCalibrations, speed, dashboardLevel;
 
@@ -284,7 +283,6 @@ namespace VcuStandIn
                     Console.WriteLine("config defaults restored");
                     return Frame(type);
                 case Type.SaveConfigurationData:
-                    savedConfig = (ushort[])config.Clone();
                     Console.WriteLine("config saved");
                     return Frame(type);
                 case Type.StartSimulation:
