@@ -102,19 +102,19 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
     public class DataPoint
     {
-        public object XValue { get; set; }
         public double YValue { get; set; }
     }
 
     public class DataPointCollection : Collection<DataPoint>
     {
-        /// <summary>Replaces the points with one per x value, its y taken from the first y list.</summary>
+        /// <summary>Replaces the points with one per x value, its y taken from the first y list; the x
+        /// values only count the points, as the columns carry no labels.</summary>
         public void DataBindXY(IEnumerable xValue, params IEnumerable[] yValues)
         {
             Clear();
             IEnumerator y = yValues[0].GetEnumerator();
             foreach (object x in xValue)
-                Add(new DataPoint { XValue = x, YValue = y.MoveNext() ? Convert.ToDouble(y.Current) : 0 });
+                Add(new DataPoint { YValue = y.MoveNext() ? Convert.ToDouble(y.Current) : 0 });
         }
     }
 }
