@@ -84,8 +84,7 @@ namespace SolvaVex.Bussiness_Layer
         /// </summary>
         private void OSerialPort_DataReceivedEventHandler(object sender, SerialDataReceivedEventArgs e)
         {
-            string strReceivedData = "";
-            ReadDataSerialPort(ref strReceivedData);
+            // Bytes stay buffered in the port for callers of ReadDataSerialPort.
         }
 
         /// <summary>
@@ -400,8 +399,7 @@ namespace SolvaVex.Bussiness_Layer
 
         private void OSerialPort_DataReceivedEventHandler(object sender, SerialDataReceivedEventArgs e)
         {
-            string strReceivedData = "";
-            ReadDataSerialPort(ref strReceivedData);
+            // Bytes stay buffered in the port for callers of ReadDataSerialPort.
         }
 
         public void ReadDataSerialPort(ref string strReceivedData)
