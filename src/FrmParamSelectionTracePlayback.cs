@@ -384,6 +384,8 @@ namespace SolvaVex
                 if (i <= 0)
                 {
                     MessageBox.Show("Select Atleast One Parameter", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    GetTraceParameterList(GlobalVariable.OfflineTraceSelectedFileName);
+                    return;
                 }
                 // The form is hidden rather than closed, and the chart form opens as an MDI child
                 // of the main form.
