@@ -729,7 +729,7 @@ namespace SolvaVex
             txtSpeed.Text = chartUpdateTimer.Interval.ToString();
             if (chartUpdateTimer.Interval <= 30)
                 btnSpeedMinus.Enabled = false;
-            if (chartUpdateTimer.Interval >= 999)
+            if (chartUpdateTimer.Interval < 1000)
                 btnSpeedPlus.Enabled = true;
         }
 
