@@ -66,7 +66,7 @@ namespace SolvaVex
                                         "INNER JOIN TblParameterDashboardView tps on tps.paramorigname = tpa.parametername and tps.system = tpa.system " +
                                         "where tps.system = '" + systemName + "' order by tpa.APCategory,tpa.GroupValue");
 
-            DataSet ds = clsDatabase.getDataSet("Select * from tblDefaultParameters");
+            DataSet ds = clsDatabase.getDataSet("Select * from tblDefaultParameters where system = '" + systemName + "'");
 
             if (dataAnalogParam.Tables[0].Rows.Count <= 0 && data2.Tables[0].Rows.Count <= 0)
             {
