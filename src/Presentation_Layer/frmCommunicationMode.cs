@@ -103,9 +103,15 @@ namespace SolvaVex.Presentation_Layer
         private void btnSendEthernet_Click(object sender, EventArgs e)
         {
             GlobalVariable.ethernetIPAddress = txtIPAddress.Text;
-            // Empty or non-numeric port text makes Convert.ToInt32 throw here, before any
+            // Empty or non-numeric port text stops here, before any
             // connection attempt or status change.
-            GlobalVariable.ethernetPort = Convert.ToInt32(txtPortNum.Text);
+            int port;
+            if (!int.TryParse(txtPortNum.Text, out port))
+            {
+                lblEthernetMessage.Text = "Invalid Port Number";
+                return;
+            }
+            GlobalVariable.ethernetPort = port;
 
             // ToUpper lets "true" or "True" count as success too, unlike the USB check.
             if (clsCommuination.ConnectEthernet().ToUpper() == "TRUE")
