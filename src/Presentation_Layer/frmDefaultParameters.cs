@@ -26,14 +26,14 @@ namespace SolvaVex.Presentation_Layer
 
             if (rbDigitalParameters.Checked == true)
             {
-                foreach (DataRow dataRow in clsDatabase.getDataSet("Select ParameterName from tblParameterDigitalConfig where not exists(Select ParameterName from tblDefaultParameters where tblParameterDigitalConfig.ParameterName = tblDefaultParameters.ParameterName) and system = '" + SqlText(GlobalVariable.systemName) + "' order by ParameterName Asc").Tables[0].Rows)
+                foreach (DataRow dataRow in clsDatabase.getDataSet("Select ParameterName from tblParameterDigitalConfig where not exists(Select ParameterName from tblDefaultParameters where tblParameterDigitalConfig.ParameterName = tblDefaultParameters.ParameterName and tblDefaultParameters.system = tblParameterDigitalConfig.system) and system = '" + SqlText(GlobalVariable.systemName) + "' order by ParameterName Asc").Tables[0].Rows)
                 {
                     cbParameterName.Items.Add(dataRow["ParameterName"].ToString());
                 }
             }
             else if (rbAnalogParameters.Checked == true)
             {
-                foreach (DataRow dataRow in clsDatabase.getDataSet("Select ParameterName from tblParameterAnalogConfig where not exists (Select ParameterName from tblDefaultParameters where tblParameterAnalogConfig.ParameterName = tblDefaultParameters.ParameterName) and system = '" + SqlText(GlobalVariable.systemName) + "'  order by ParameterName Asc").Tables[0].Rows)
+                foreach (DataRow dataRow in clsDatabase.getDataSet("Select ParameterName from tblParameterAnalogConfig where not exists (Select ParameterName from tblDefaultParameters where tblParameterAnalogConfig.ParameterName = tblDefaultParameters.ParameterName and tblDefaultParameters.system = tblParameterAnalogConfig.system) and system = '" + SqlText(GlobalVariable.systemName) + "'  order by ParameterName Asc").Tables[0].Rows)
                 {
                     cbParameterName.Items.Add(dataRow["ParameterName"].ToString());
                 }
