@@ -162,11 +162,11 @@ namespace SolvaVex.Presentation_Layer
                 string strWriteStatus = "";
                 byte[] writeBuffer = clsMessageFormat.GetCompletePktInByte_EnergyConsumption();
 
-                // Buff keeps writeBuffer without its final byte. The retry writes in
-                // validateConnection send Buff, not writeBuffer.
-                Buff = new byte[writeBuffer.Length - 1];
+                // Buff keeps a copy of writeBuffer for the retry writes inside the
+                // validateConnection loop.
+                Buff = new byte[writeBuffer.Length];
 
-                Array.Copy(writeBuffer, Buff, writeBuffer.Length - 1);
+                Array.Copy(writeBuffer, Buff, writeBuffer.Length);
 
                 if (GlobalVariable.isOnlineMonitoring == true)
                 {
@@ -325,7 +325,7 @@ namespace SolvaVex.Presentation_Layer
         {
             // strStatus is always empty here, so the early success return is skipped and the call
             // goes straight to reconnecting.
-            validateConnection(strStatus, Buff, "backgroundWorker1_DoWork");
+            Invoke((MethodInvoker)(() => validateConnection(strStatus, Buff, "backgroundWorker1_DoWork")));
         }
 
         /// <summary>
@@ -371,7 +371,8 @@ namespace SolvaVex.Presentation_Layer
                             // request again.
                             if (callSource == "UpdateChartTimer")
                             {
-                                strWriteStatus = clsCommuination.WriteDataToUSB(Buff, "OnlineGraph");
+                                strWriteStatus = clsCommuination.WriteDataToUSB(writeBuffer, "OnlineGraph");
+                                connected = strWriteStatus.ToUpper() == "SUCCESS";
                             }
                             return connected;
                         }
