@@ -152,8 +152,7 @@ namespace SolvaVex.Presentation_Layer
 
         private void SetLoading(bool displayLoader)
         {
-            // Invoke is used so that doGridFilter, running off the UI thread, can call this. From
-            // the UI thread the delegate runs at once on the same thread.
+            // Called from the UI thread, Invoke runs the delegate at once on the same thread.
             if (displayLoader)
             {
                 this.Invoke((MethodInvoker)(() => { pictureLoading.Visible = true; this.Cursor = Cursors.WaitCursor; }));
@@ -608,6 +607,7 @@ namespace SolvaVex.Presentation_Layer
                                 return;
                             }
                             txtFaultCount.Text = "";
+                            dataGridView1.DataSource = null;
                             dataGridView1.Rows.Clear();
                             MessageBox.Show("Clear Fault Table Command Send Successfully to Device", "Information", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             clsGeneral.WriteEventLogs("frmFaultInfoOnline", "btnClearFault_Click", "Clear Fault Command Completed");
@@ -745,9 +745,9 @@ namespace SolvaVex.Presentation_Layer
         {
             try
             {
-                // A new thread is started on every change, so several filter passes can overlap
-                // when the user clicks quickly.
-                Thread objThread = new Thread(doGridFilter);
+                // A new thread is started on every change. It hands the filter pass to the UI
+                // thread, so passes run one at a time.
+                Thread objThread = new Thread(() => this.Invoke((MethodInvoker)doGridFilter));
                 objThread.Start();
             }
             catch (Exception)
@@ -758,9 +758,9 @@ namespace SolvaVex.Presentation_Layer
         }
 
         /// <summary>
-        /// This runs on a worker thread started for each change in the subsystem list. It does
-        /// nothing until a full download has completed, so clicks during or before a download leave
-        /// dtFault alone. SetLoading marshals its work to the UI thread through Invoke.
+        /// This runs on the UI thread, invoked from a worker thread started for each change in the
+        /// subsystem list. It does nothing until a full download has completed, so clicks during or
+        /// before a download leave dtFault alone.
         /// </summary>
         private void doGridFilter()
         {
