@@ -37,7 +37,7 @@ namespace SolvaVex.Presentation_Layer
 
         private void dgViewEditable_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (dgViewEditable.Columns[e.ColumnIndex].Name == "UserAction")
+            if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && dgViewEditable.Columns[e.ColumnIndex].Name == "UserAction")
             {
                 dgViewEditable.Rows[e.RowIndex].Cells[e.ColumnIndex-1].ReadOnly = false;
                 {
