@@ -227,6 +227,10 @@ namespace SolvaVex
                 }
                 string strLogFilepath = Directory.GetCurrentDirectory() + "\\" + fileSystemName + "\\Log\\";
                 string strLogFile = strLogFilepath + "OnlineDataLogExcel_" + System.DateTime.Now.ToString("ddMMyyyy") + "(" + fileCounterOnlineLogsCSV.ToString() + ").csv";
+                if (!Directory.Exists(strLogFilepath))
+                {
+                    Directory.CreateDirectory(strLogFilepath);
+                }
 
                 if (!File.Exists(strLogFile))
                 {
