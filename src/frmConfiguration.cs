@@ -176,6 +176,7 @@ namespace SolvaVex
             else
             {
                 MessageBox.Show("Get Command Failed, Please Check USB Connection", "Information", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                valueRecived = false;
             }
         }
         
