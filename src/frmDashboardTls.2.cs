@@ -388,7 +388,7 @@ namespace SolvaVex
                             int itr = 2 * i;
                             decimal values = 0;
 
-                            if (dataAnalogParam.Tables[0].Rows[0]["tpa.isNegative"].ToString().ToUpper() == "TRUE")
+                            if (dataAnalogParam.Tables[0].Rows[i]["tpa.isNegative"].ToString().ToUpper() == "TRUE")
                             {
 
                                 // The analog word is big-endian. For example, bytes 0x01, 0x2C
