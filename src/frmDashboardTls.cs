@@ -363,7 +363,7 @@ namespace SolvaVex
 
                 // Get the data series to draw
                 double[] noOfSecondsOffsets = null;
-                List<double[]> dataSeries = null;
+                List<double[]> dataSeries = new List<double[]>();
 
                 // Converts the viewport edges, which are fractions of the full range, into x
                 // values so they can be searched in the time-stamp array.
