@@ -65,6 +65,7 @@ namespace SolvaVex
             // The progress bar is reset so a new request starts from zero even if an earlier
             // download stopped partway.
             progressRecordDownload.Value = 0;
+            TotalRecordCount = 0;
             try
             {
                 //Send Get Record Command
@@ -851,10 +852,11 @@ namespace SolvaVex
                 }
 
             }
-            // Both counters are reset after the last row so a later print preview starts again
+            // The counters are reset after the last row so a later print preview starts again
             // from the first grid row.
             numberOfItemsPerPage = 0;
             numberOfItemsPrintedSoFar = 0;
+            intSerialNo = 0;
         }
     }
 }
