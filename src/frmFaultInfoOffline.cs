@@ -58,11 +58,10 @@ namespace SolvaVex
                 string[] allLines = System.IO.File.ReadAllLines(faultFilePath);
                 foreach (string line in allLines)
                 {
-                    string[] FileWriteBinaryData = line.Split(',');
+                    string[] FileWriteBinaryData = line.Split(new char[] { ',' }, 3);
                     int k = gridFaultInfo.Rows.Add();
-                    // Fields fill the columns by position: time, code, description. A line with
-                    // more than three fields throws here, and the catch ends loading with the rows
-                    // added so far.
+                    // Fields fill the columns by position: time, code, description. The split stops
+                    // at three fields, so any commas after the second stay in the description.
                     for (int i = 0; i < FileWriteBinaryData.Length; i++)
                     {
                         gridFaultInfo.Rows[k].Cells[i].Value = FileWriteBinaryData[i].Trim();
