@@ -90,19 +90,23 @@ namespace SolvaVex
 
                         winChartViewer1.Location = new Point(0, 0);
                         winChartViewer1.Width = GraphWidth ;
+                        winChartViewer1.Height = GraphHeight;
 
                         // The right column's X is 15 pixels past the end of the left chart.
                         winChartViewer2.Location = new Point(winChartViewer1.Location.X + GraphWidth + 15, 0);
 
                         winChartViewer2.Width = GraphWidth ;
+                        winChartViewer2.Height = GraphHeight;
 
                         winChartViewer3.Location = new Point(0, GraphHeight + 4);
 
                         winChartViewer3.Width = GraphWidth ;
+                        winChartViewer3.Height = GraphHeight;
 
                         winChartViewer4.Location = new Point(winChartViewer2.Location.X, GraphHeight + 4);
 
                         winChartViewer4.Width = GraphWidth ;
+                        winChartViewer4.Height = GraphHeight;
 
                         break;
                     case 5:
