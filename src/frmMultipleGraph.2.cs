@@ -27,10 +27,10 @@ namespace SolvaVex
                 // Extract the part of the data arrays that are visible.
                 double[] viewPortTimeStamps = null;
                 double[] viewPortDataSeriesB = new double[sampleSize];
-                List<double[]> viewPortYData = null;
+                List<double[]> viewPortYData = new List<double[]>();
 
-                // With no recorded samples there is nothing to slice, and the timestamps, series
-                // data and track line end stay unset.
+                // With no recorded samples there is nothing to slice, the timestamps and track
+                // line end stay unset, and the series list stays empty.
                 if (currentIndex > 0)
                 {
                     // bSearch2 returns a fractional index into the ascending timestamps, searched
@@ -186,7 +186,7 @@ namespace SolvaVex
                 // Extract the part of the data arrays that are visible.
                 double[] viewPortTimeStamps = null;
                 double[] viewPortDataSeriesB = new double[sampleSize];
-                List<double[]> viewPortYData = null;
+                List<double[]> viewPortYData = new List<double[]>();
 
                 if (currentIndex > 0)
                 {
@@ -329,7 +329,7 @@ namespace SolvaVex
                 // Extract the part of the data arrays that are visible.
                 double[] viewPortTimeStamps = null;
                 double[] viewPortDataSeriesB = new double[sampleSize];
-                List<double[]> viewPortYData = null;
+                List<double[]> viewPortYData = new List<double[]>();
 
                 if (currentIndex > 0)
                 {
@@ -472,7 +472,7 @@ namespace SolvaVex
                 // Extract the part of the data arrays that are visible.
                 double[] viewPortTimeStamps = null;
                 double[] viewPortDataSeriesB = new double[sampleSize];
-                List<double[]> viewPortYData = null;
+                List<double[]> viewPortYData = new List<double[]>();
 
                 if (currentIndex > 0)
                 {
@@ -613,7 +613,7 @@ namespace SolvaVex
                 // Extract the part of the data arrays that are visible.
                 double[] viewPortTimeStamps = null;
                 double[] viewPortDataSeriesB = new double[sampleSize];
-                List<double[]> viewPortYData = null;
+                List<double[]> viewPortYData = new List<double[]>();
 
                 if (currentIndex > 0)
                 {
