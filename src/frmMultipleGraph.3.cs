@@ -23,7 +23,7 @@ namespace SolvaVex
                 _ = new double[sampleSize];
 
                 // Y axis parameter values of the visible range
-                List<double[]> dynamicParam = null;
+                List<double[]> dynamicParam = new List<double[]>();
 
                 if (currentIndex > 0)
                 {
@@ -189,7 +189,7 @@ namespace SolvaVex
                 _ = new double[sampleSize];
 
                 // Y axis parameter values of the visible range
-                List<double[]> dynamicParam = null;
+                List<double[]> dynamicParam = new List<double[]>();
 
                 if (currentIndex > 0)
                 {
