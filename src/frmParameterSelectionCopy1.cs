@@ -308,7 +308,7 @@ namespace SolvaVex
                     if (checkbox.Parent.Name == panelName)
                     {
                         dataGridView2.Rows.RemoveAt(i);
-                        lstSelectedParam.Remove(panelName);
+                        lstSelectedParam.Remove(chkbox.ChkSubSystemName + "_" + chkbox.CheckBoxText + "_" + chkbox.ChkParamGroup);
 
                     }
                 }
@@ -575,6 +575,7 @@ namespace SolvaVex
             }
 
             // Slot 0 is not sent; the byte list starts at category 1.
+            GlobalVariable.selectedParameterAPIBytesForMultiple.Clear();
             for (int k = 1; k < intAPI_TotalValue.Count(); k++)
             {
                 GlobalVariable.selectedParameterAPIBytesForMultiple.Add(Convert.ToByte(intAPI_TotalValue[k]));
