@@ -240,14 +240,18 @@ namespace SolvaVex
                     //1st row
                     winChartViewer1.Location = new Point(0, 0);
                     winChartViewer1.Width = GraphWidth;
+                    winChartViewer1.Height = GraphHeight;
                     winChartViewer2.Location = new Point(winChartViewer1.Location.X + GraphWidth, 0);
                     winChartViewer2.Width = GraphWidth;
+                    winChartViewer2.Height = GraphHeight;
 
                     //2nd row
                     winChartViewer3.Location = new Point(0, GraphHeight);
                     winChartViewer3.Width = GraphWidth;
+                    winChartViewer3.Height = GraphHeight;
                     winChartViewer4.Location= new Point(winChartViewer3.Location.X + GraphWidth, GraphHeight + 10);
                     winChartViewer4.Width = GraphWidth;
+                    winChartViewer4.Height = GraphHeight;
                     break;
                 case 5:
                     // With an odd count the last chart sits alone in the left column, and the
