@@ -121,6 +121,7 @@ namespace SolvaVex
                 winChartViewer15.MouseUsage = WinChartMouseUsage.ScrollOnDrag;
                 winChartViewer16.MouseUsage = WinChartMouseUsage.ScrollOnDrag;
                 winChartViewer17.MouseUsage = WinChartMouseUsage.ScrollOnDrag;
+                winChartViewer18.MouseUsage = WinChartMouseUsage.ScrollOnDrag;
                 winChartViewer19.MouseUsage = WinChartMouseUsage.ScrollOnDrag;
                 winChartViewer20.MouseUsage = WinChartMouseUsage.ScrollOnDrag;
 
@@ -173,6 +174,7 @@ namespace SolvaVex
                 winChartViewer15.MouseUsage = WinChartMouseUsage.ZoomOut;
                 winChartViewer16.MouseUsage = WinChartMouseUsage.ZoomOut;
                 winChartViewer17.MouseUsage = WinChartMouseUsage.ZoomOut;
+                winChartViewer18.MouseUsage = WinChartMouseUsage.ZoomOut;
                 winChartViewer19.MouseUsage = WinChartMouseUsage.ZoomOut;
                 winChartViewer20.MouseUsage = WinChartMouseUsage.ZoomOut;
 
