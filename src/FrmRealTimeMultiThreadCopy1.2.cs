@@ -178,6 +178,7 @@ namespace SolvaVex
                             if (callSource == "UpdateChartTimer")
                             {
                                 strWriteStatus = objClsComm.WriteDataToUSB(Buff, "OnlineGraph");
+                                connected = strWriteStatus.ToUpper() == "SUCCESS";
                             }
                             return connected;
                         }

@@ -125,7 +125,7 @@ namespace SolvaVex
         }
         private void backgroundWorker1_DoWork( object sender, System.ComponentModel.DoWorkEventArgs e)
         {
-            validateConnection(strStatus, Buff, "backgroundWorker1_DoWork");
+            Invoke((System.Windows.Forms.MethodInvoker)(() => validateConnection(strStatus, Buff, "backgroundWorker1_DoWork")));
         }
 
         /// <summary>

@@ -169,10 +169,12 @@ namespace SolvaVex
 
                             connected = true;
                             // After a successful reconnect the packet is resent only for this
-                            // caller. The loop is then left and true is returned, whatever that
-                            // resend reported.
+                            // caller, and the loop is left with what that resend reported.
                             if (callSource == "UpdateChartTimer")
+                            {
                                 strWriteStatus = objClsComm.WriteDataToUSB(Buff, "OnlineGraph");
+                                connected = strWriteStatus.ToUpper() == "SUCCESS";
+                            }
                             break;
                         }
                         GlobalVariable.isCommunicationDeviceConnected = false;

@@ -196,11 +196,11 @@ namespace SolvaVex
         }
 
         /// <summary>
-        /// This runs on the worker thread, not the UI thread.
+        /// This runs on the worker thread and hands validateConnection to the UI thread.
         /// </summary>
         private void backgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
         {
-            validateConnection(strStatus, Buff, "backgroundWorker1_DoWork");
+            Invoke((MethodInvoker)(() => validateConnection(strStatus, Buff, "backgroundWorker1_DoWork")));
         }
 
         #region ButtonClicks
