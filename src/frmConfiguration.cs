@@ -452,7 +452,7 @@ namespace SolvaVex
         /// </summary>
         private void dgViewEditable_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (dgViewEditable.Columns[e.ColumnIndex].Name == "Edit")
+            if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && dgViewEditable.Columns[e.ColumnIndex].Name == "Edit")
             {
                 if (dgViewEditable.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString().Trim().ToUpper() == "EDIT")
                 {

@@ -151,7 +151,7 @@ namespace SolvaVex.Presentation_Layer
 
         private void dataGridView1_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.ColumnIndex > -1)
+            if (e.ColumnIndex > -1 && e.RowIndex > -1)
             {
                 DataGridViewComboBoxCell cb = new DataGridViewComboBoxCell();
                 if (dgViewDefault.Columns[e.ColumnIndex].Name.Contains("btnEdit"))
