@@ -502,7 +502,7 @@ namespace SolvaVex
 
                 // Get the data series to draw
                 double[] noOfSecondsOffsets = null;
-                List<double[]> dataSeries = null;
+                List<double[]> dataSeries = new List<double[]>();
 
                 double viewPortStartDate = viewer.getValueAtViewPort("x", viewer.ViewPortLeft);
                 double viewPortEndDate = viewer.getValueAtViewPort("x", viewer.ViewPortLeft + viewer.ViewPortWidth);
@@ -614,7 +614,7 @@ namespace SolvaVex
             {
                 // Get the data series to draw
                 double[] noOfSecondsOffsets = null;
-                List<double[]> dataSeries = null;
+                List<double[]> dataSeries = new List<double[]>();
 
                 double viewPortStartDate = viewer.getValueAtViewPort("x", viewer.ViewPortLeft);
                 double viewPortEndDate = viewer.getValueAtViewPort("x", viewer.ViewPortLeft + viewer.ViewPortWidth);
@@ -722,7 +722,7 @@ namespace SolvaVex
             {
                 // Get the data series to draw
                 double[] noOfSecondsOffsets = null;
-                List<double[]> dataSeries = null;
+                List<double[]> dataSeries = new List<double[]>();
 
                 double viewPortStartDate = viewer.getValueAtViewPort("x", viewer.ViewPortLeft);
                 double viewPortEndDate = viewer.getValueAtViewPort("x", viewer.ViewPortLeft + viewer.ViewPortWidth);

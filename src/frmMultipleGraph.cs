@@ -325,7 +325,7 @@ namespace SolvaVex
                 double firstTime = viewer.getValueAtViewPort("x", viewer.ViewPortLeft);
                 double lastTime = viewer.getValueAtViewPort("x", viewer.ViewPortLeft + viewer.ViewPortWidth);
                 double[] viewPortTimeStamps = null;
-                List<double[]> viewPortData = null;
+                List<double[]> viewPortData = new List<double[]>();
 
                 // With no samples yet, the slice is skipped and the x date scale is left unset.
                 if (currentIndex > 0)
@@ -497,7 +497,7 @@ namespace SolvaVex
                 double firstTime = viewer.getValueAtViewPort("x", viewer.ViewPortLeft);
                 double lastTime = viewer.getValueAtViewPort("x", viewer.ViewPortLeft + viewer.ViewPortWidth);
                 double[] viewPortTimeStamps = null;
-                List<double[]> viewPortData = null;
+                List<double[]> viewPortData = new List<double[]>();
 
                 if (currentIndex > 0)
                 {
@@ -648,7 +648,7 @@ namespace SolvaVex
                 double firstTime = viewer.getValueAtViewPort("x", viewer.ViewPortLeft);
                 double lastTime = viewer.getValueAtViewPort("x", viewer.ViewPortLeft + viewer.ViewPortWidth);
                 double[] viewPortTimeStamps = null;
-                List<double[]> viewPortData = null;
+                List<double[]> viewPortData = new List<double[]>();
 
                 if (currentIndex > 0)
                 {

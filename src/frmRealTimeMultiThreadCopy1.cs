@@ -206,7 +206,7 @@ namespace SolvaVex
 
                 // Get the slice within the display range
                 double[] viewPortTimeStamps = null;
-                List<double[]> viewPortDataSeries = null;
+                List<double[]> viewPortDataSeries = new List<double[]>();
 
                 // In this demo, some charts may have zero currentIndex
                 if (currentIndex > 0)
@@ -331,7 +331,7 @@ namespace SolvaVex
 
                 // Get the slice within the display range
                 double[] viewPortTimeStamps = null;
-                List<double[]> viewPortDataSeries = null;
+                List<double[]> viewPortDataSeries = new List<double[]>();
 
                 // In this demo, some charts may have zero currentIndex
                 if (currentIndex > 0)
@@ -432,7 +432,7 @@ namespace SolvaVex
 
                 // Get the slice within the display range
                 double[] viewPortTimeStamps = null;
-                List<double[]> viewPortDataSeries = null;
+                List<double[]> viewPortDataSeries = new List<double[]>();
                 double[] dataSeries =new double[sampleSize];
 
                 // In this demo, some charts may have zero currentIndex
@@ -529,7 +529,7 @@ namespace SolvaVex
 
                 // Get the slice within the display range
                 double[] viewPortTimeStamps = null;
-                List<double[]> viewPortDataSeries = null;
+                List<double[]> viewPortDataSeries = new List<double[]>();
                 double[] dataSeries = new double[sampleSize];
 
                 // In this demo, some charts may have zero currentIndex
