@@ -138,8 +138,7 @@ namespace VcuStandIn
         /// <summary>
         /// Reads frames off the connection until it closes. Bytes before a start byte are dropped
         /// unanswered (frmMotorIsolation's retry writes 22 zero bytes and reads nothing). A frame
-        /// whose end byte never comes but that is otherwise whole is answered (frmEnergyConsumption's
-        /// retry leaves the end byte off and then reads). Anything else unreadable gets an error reply.
+        /// that is not whole gets an error reply.
         /// </summary>
         static void Serve(Socket s)
         {
@@ -170,17 +169,10 @@ namespace VcuStandIn
                     if (b == -1) break;
                     f.Add((byte)b);
                 }
-                if (f.Count >= 5 && f.Count == f[3] + 6 && f[f.Count - 1] != ETX)
-                {
-                    // No end byte, and the byte in its place may start the next frame: give it back.
-                    rpos--;
-                    f.RemoveAt(f.Count - 1);
-                }
-                bool whole = f.Count >= 5 && f.Count == f[3] + 6;
-                bool noEnd = f.Count >= 5 && f.Count == f[3] + 5;
+                bool whole = f.Count >= 5 && f.Count == f[3] + 6 && f[f.Count - 1] == ETX;
                 byte[] frame = f.ToArray();
-                Console.WriteLine("request " + Hex(frame) + (whole ? "" : noEnd ? " (no end byte)" : " (incomplete)"));
-                byte[] reply = (whole || noEnd) && frame[3] >= 1 && Checksum(frame, frame[3] + 3) == frame[frame[3] + 4]
+                Console.WriteLine("request " + Hex(frame) + (whole ? "" : " (incomplete)"));
+                byte[] reply = whole && frame[3] >= 1 && Checksum(frame, frame[3] + 3) == frame[frame[3] + 4]
                     ? Answer((Type)frame[4], frame.Skip(5).Take(frame[3] - 1).ToArray())
                     : Frame(Type.ErrorMessageFromDest);
                 Console.WriteLine("reply " + (Type)reply[4] + " " + Hex(reply));
