@@ -134,6 +134,33 @@ namespace SolvaVex.Tests
         }
 
         [Fact]
+        public void AClickOnTheHeaderOfTheEditColumnOpensNoRow()
+        {
+            Exception error = null;
+            string[] states = null;
+
+            Ui.FindDevice();
+            Ui.OnScreen<frmConfiguration>("tsOnlineMonitoring", screen =>
+            {
+                Ui.Press(screen, "btnGetConfiguration");
+                DataGridView grid = Ui.Get<DataGridView>(screen, "dgViewEditable");
+                try
+                {
+                    // On Windows the grid raises CellContentClick with row index -1 for a header's content.
+                    Ui.Call(screen, "dgViewEditable_CellContentClick", grid, new DataGridViewCellEventArgs(grid.Columns["Edit"].Index, -1));
+                }
+                catch (Exception e)
+                {
+                    error = e;
+                }
+                states = grid.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["Edit"].Value).Distinct().ToArray();
+            });
+
+            Assert.Null(error);
+            Assert.Equal(new[] { "Edit" }, states);
+        }
+
+        [Fact]
         public void WithoutTheVcuGetSaysTheCommandFailedAndFillsNothing()
         {
             List<string> messages = null;

@@ -82,6 +82,31 @@ namespace SolvaVex.Tests
         }
 
         [Fact]
+        public void AfterTheVcuRestartsTheScreenAsksAgainWithWholeFrames()
+        {
+            int restarted = 0;
+            bool answered = false;
+            try
+            {
+                OnEnergyScreen(true, screen =>
+                {
+                    Ui.Until(() => vcu.Lines.Any(l => l.StartsWith("reply EnergyMonitoring")));
+                    restarted = vcu.Lines.Length;
+                    vcu.Stop();
+                    vcu.Start();
+                    answered = Ui.Until(() => vcu.Lines.Skip(restarted).Any(l => l.StartsWith("reply EnergyMonitoring")));
+                });
+            }
+            finally
+            {
+                vcu.Start();
+            }
+
+            Assert.True(answered);
+            Assert.All(vcu.Lines.Skip(restarted).Where(l => l.StartsWith("request")), l => Assert.DoesNotContain("(", l));
+        }
+
+        [Fact]
         public void ClosingTheScreenStopsAskingTheVcu()
         {
             int before = vcu.Lines.Length;

@@ -148,6 +148,26 @@ namespace SolvaVex.Tests
         }
 
         [Fact]
+        public void ADigitalParameterCheckedAgainAfterUncheckingIsListedAgain()
+        {
+            int rows = -1;
+            Ui.Run(() => Ui.Get<ToolStripMenuItem>(Ui.Main, "graphicalViewToolStripMenuItem").PerformClick(), form =>
+            {
+                if (!(form is frmParameterSelectionCopy1 selection))
+                    return null;
+                Ui.Get<Button>(selection, "btnClearAllSelection").PerformClick();
+                CheckBox box = ((AUXSoftwareCustomControl.AuxCheckBoxControl)Ui.Get<FlowLayoutPanel>(selection, "panelVCU1DigitalParameter").Controls["VCU1_PantographUp_DP1"]).checkBox1;
+                box.Checked = true;
+                box.Checked = false;
+                box.Checked = true;
+                rows = Ui.Get<DataGridView>(selection, "dataGridView2").Rows.Count;
+                return DialogResult.Cancel;
+            });
+
+            Assert.Equal(1, rows);
+        }
+
+        [Fact]
         public void ApplyWithNothingSelectedSaysSoAndOpensNothing()
         {
             bool applied = false, opened = false;

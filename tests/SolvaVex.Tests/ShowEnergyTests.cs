@@ -130,5 +130,26 @@ namespace SolvaVex.Tests
             }
             Assert.Equal(new[] { "Get Record Count Command Failed, Please Check USB Connection" }, messages);
         }
+
+        [Fact]
+        public void ACountThatFailsAfterOneThatWorkedDownloadsNothing()
+        {
+            List<string> messages = null;
+            try
+            {
+                Ui.FindDevice();
+                Ui.OnScreen<frmEnergyInformation>("toolStripShowEnergy", screen =>
+                {
+                    Ui.Press(screen, "btnRecordCount");
+                    vcu.Stop();
+                    messages = Ui.Press(screen, "btnRecordCount");
+                });
+            }
+            finally
+            {
+                vcu.Start();
+            }
+            Assert.Equal(new[] { "Get Record Count Command Failed, Please Check USB Connection" }, messages);
+        }
     }
 }
