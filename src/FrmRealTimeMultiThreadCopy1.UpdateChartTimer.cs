@@ -70,7 +70,7 @@ namespace SolvaVex
 
                             // Draw a track dot with a label next to it for visible data points in the plot area
                             if ((yCoor >= plotArea.getTopY()) && (yCoor <= plotArea.getBottomY()) && (color !=
-                                unchecked((int)0xff000000)) && (!string.IsNullOrEmpty(dataSet.getDataName())))
+                                ChartDirector.Chart.Transparent) && (!string.IsNullOrEmpty(dataSet.getDataName())))
                             {
                                 d.circle(xCoor, yCoor, 4, 4, color, color);
 

@@ -66,7 +66,7 @@ namespace SolvaVex
 
                          int yCoor = c.getYCoor(dataSet.getPosition(xIndex), dataSet.getUseYAxis());
                          // Draw a track dot with a label next to it for visible data points in the plot area
-                         if ((yCoor >= plotArea.getTopY()) && (yCoor <= plotArea.getBottomY()) && (color != unchecked((int)0xff000000))
+                         if ((yCoor >= plotArea.getTopY()) && (yCoor <= plotArea.getBottomY()) && (color != ChartDirector.Chart.Transparent)
                              && !string.IsNullOrEmpty(dataSet.getDataName()))
                          {
                              d.circle(xCoor, yCoor, 4, 4, color, color);

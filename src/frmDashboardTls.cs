@@ -408,8 +408,7 @@ namespace SolvaVex
                 m.setRoundedFrame();
 
                 LegendBox legendBox = m.addLegend(18, 0, false, "Verdana Bold", 10);
-                // -0x1000000 is 0xFF000000, which ChartDirector treats as transparent.
-                legendBox.setBackground(-0x1000000);
+                legendBox.setBackground(Chart.Transparent);
                 legendBox.setLineStyleKey(false);
                 legendBox.setKeyBorder(0xeeeded);
                 legendBox.setFontColor(0x2a18b3);
@@ -418,7 +417,7 @@ namespace SolvaVex
                 legendBox.setKeySpacing(10);
 
                 // Set the x axis stem to transparent and the label font to 6pt Verdana
-                m.xAxis().setColors(-0x1000000);
+                m.xAxis().setColors(Chart.Transparent);
                 m.yAxis().setColors(0x9bc2a3);
                 m.xAxis().setLabelStyle("Verdana", 6);
                 m.yAxis().setLabelStyle("Verdana", 6);
@@ -468,7 +467,7 @@ namespace SolvaVex
                 // becomes 62.
                 m.yAxis().setLinearScale(0, GlobalVariable.graph1YScale, Math.Round(GlobalVariable.graph1YScale / 5));
                 // A transparent mark at 0 draws no visible line on the axis.
-                m.yAxis().addMark(-0x1000000, 0);
+                m.yAxis().addMark(Chart.Transparent, 0);
                 m.yAxis().setMargin(2, 2);
 
                 // Update the chart if the mouse is not dragging the track line
@@ -541,7 +540,7 @@ namespace SolvaVex
                 m.setRoundedFrame();
 
                 LegendBox legendBox = m.addLegend(18, 0, false, "Verdana Bold", 10);
-                legendBox.setBackground(-0x1000000);
+                legendBox.setBackground(Chart.Transparent);
                 legendBox.setRoundedCorners();
                 legendBox.setLineStyleKey(false);
                 legendBox.setKeyBorder(0xeeeded);
@@ -551,7 +550,7 @@ namespace SolvaVex
                 legendBox.setKeySpacing(10);
 
                 // Set the x axis stem to transparent and the label font to 6pt Verdana
-                m.xAxis().setColors(-0x1000000);
+                m.xAxis().setColors(Chart.Transparent);
                 m.yAxis().setColors(0x9bc2a3);
                 m.xAxis().setLabelStyle("Verdana", 6);
                 m.yAxis().setLabelStyle("Verdana", 6);
@@ -587,7 +586,7 @@ namespace SolvaVex
                 m.xAxis().setLabelFormat("{value}");
                 m.xAxis().setMinTickInc(1);
                 m.yAxis().setLinearScale(0, GlobalVariable.graph2YScale, Math.Round(GlobalVariable.graph2YScale / 5));
-                m.yAxis().addMark(-0x1000000, 0);
+                m.yAxis().addMark(Chart.Transparent, 0);
                 m.yAxis().setMargin(2, 2);
 
                 // Update the chart if the mouse is not dragging the track line
@@ -651,7 +650,7 @@ namespace SolvaVex
                 m.setRoundedFrame();
 
                 LegendBox legendBox = m.addLegend(18, 0, false, "Verdana Bold", 10);
-                legendBox.setBackground(-0x1000000);
+                legendBox.setBackground(Chart.Transparent);
                 legendBox.setRoundedCorners();
                 legendBox.setLineStyleKey(false);
                 legendBox.setKeyBorder(0xeeeded);
@@ -661,7 +660,7 @@ namespace SolvaVex
                 legendBox.setKeySpacing(10);
 
                 // Set the x axis stem to transparent and the label font to 6pt Verdana
-                m.xAxis().setColors(-0x1000000);
+                m.xAxis().setColors(Chart.Transparent);
                 m.yAxis().setColors(0x9bc2a3);
                 m.xAxis().setLabelStyle("Verdana", 6);
                 m.yAxis().setLabelStyle("Verdana", 6);
@@ -695,7 +694,7 @@ namespace SolvaVex
                 m.xAxis().setLabelFormat("{value}");
                 m.xAxis().setMinTickInc(1);
                 m.yAxis().setLinearScale(0, GlobalVariable.graph3YScale, Math.Round(GlobalVariable.graph3YScale / 5));
-                m.yAxis().addMark(-0x1000000, 0);
+                m.yAxis().addMark(Chart.Transparent, 0);
                 m.yAxis().setMargin(2, 2);
 
                 // Update the chart if the mouse is not dragging the track line
@@ -761,7 +760,7 @@ namespace SolvaVex
                 m.setRoundedFrame();
 
                 LegendBox legendBox = m.addLegend(18, 0, false, "Verdana Bold", 10);
-                legendBox.setBackground(-0x1000000);
+                legendBox.setBackground(Chart.Transparent);
                 legendBox.setRoundedCorners();
                 legendBox.setLineStyleKey(false);
                 legendBox.setKeyBorder(0xeeeded);
@@ -771,7 +770,7 @@ namespace SolvaVex
                 legendBox.setKeySpacing(10);
 
                 // Set the x axis stem to transparent and the label font to 6pt Verdana
-                m.xAxis().setColors(-0x1000000);
+                m.xAxis().setColors(Chart.Transparent);
                 m.yAxis().setColors(0x9bc2a3);
                 m.xAxis().setLabelStyle("Verdana", 6);
                 m.yAxis().setLabelStyle("Verdana", 6);
@@ -807,7 +806,7 @@ namespace SolvaVex
                 m.xAxis().setLabelFormat("{value}");
                 m.xAxis().setMinTickInc(1);
                 m.yAxis().setLinearScale(0, GlobalVariable.graph4YScale, Math.Round(GlobalVariable.graph4YScale / 5));
-                m.yAxis().addMark(-0x1000000, 0);
+                m.yAxis().addMark(Chart.Transparent, 0);
                 m.yAxis().setMargin(2, 2);
 
                 // Update the chart if the mouse is not dragging the track line

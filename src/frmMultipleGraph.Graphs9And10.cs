@@ -151,7 +151,7 @@ namespace SolvaVex
                 // intervals. Example: a scale of 150 gives ticks every 30. Both values come from
                 // the global grown above, so this call must stay after that loop.
                 tempChart.yAxis().setLinearScale(0, GlobalVariable.graph9YScale, Math.Round(GlobalVariable.graph9YScale / 5));
-                tempChart.yAxis().addMark(-16777216, 0);
+                tempChart.yAxis().addMark(Chart.Transparent, 0);
 
                 tempChart.yAxis().setMargin(2, 4);
 
@@ -303,7 +303,7 @@ namespace SolvaVex
                 tempChart.xAxis().setLabelFormat("{value}");
                 tempChart.xAxis().setMinTickInc(1);
                 tempChart.yAxis().setLinearScale(0, GlobalVariable.graph10YScale, Math.Round(GlobalVariable.graph10YScale / 5));
-                tempChart.yAxis().addMark(-16777216, 0);
+                tempChart.yAxis().addMark(Chart.Transparent, 0);
 
                 tempChart.yAxis().setMargin(2, 4);
 

@@ -295,7 +295,7 @@ namespace SolvaVex
                 // The tick step is a fifth of the scale, rounded, so a scale of 180 gives ticks
                 // every 36.
                 c.yAxis().setLinearScale(0, Bussiness_Layer.GlobalVariable.graph1YScale,Math.Round(Bussiness_Layer.GlobalVariable.graph1YScale/5));
-                c.yAxis().addMark(-16777216, 0);
+                c.yAxis().addMark(Chart.Transparent, 0);
                 c.yAxis().setMargin(2, 2);
                 //Adding Mouse Coursor Track Line
                 if (!viewer.IsInMouseMoveEvent)
@@ -401,7 +401,7 @@ namespace SolvaVex
                 c.xAxis().setLabelFormat("{value}");
                 c.xAxis().setMinTickInc(1);
                 c.yAxis().setLinearScale(0, Bussiness_Layer.GlobalVariable.graph2YScale, Math.Round(Bussiness_Layer.GlobalVariable.graph2YScale / 5));
-                c.yAxis().addMark(-16777216, 0);
+                c.yAxis().addMark(Chart.Transparent, 0);
                 c.yAxis().setMargin(2, 2);
                 //Adding Mouse Coursor Track Line
                 if (!viewer.IsInMouseMoveEvent)
@@ -499,7 +499,7 @@ namespace SolvaVex
                 c.xAxis().setLabelFormat("{value}");
                 c.xAxis().setMinTickInc(1);
                 c.yAxis().setLinearScale(0, Bussiness_Layer.GlobalVariable.graph3YScale, Math.Round(Bussiness_Layer.GlobalVariable.graph3YScale / 5));
-                c.yAxis().addMark(-16777216, 0);
+                c.yAxis().addMark(Chart.Transparent, 0);
                 c.yAxis().setMargin(2, 2);
                 //Adding Mouse Coursor Track Line
                 if (!viewer.IsInMouseMoveEvent)
@@ -597,7 +597,7 @@ namespace SolvaVex
                 c.xAxis().setLabelFormat("{value}");
                 c.xAxis().setMinTickInc(1);
                 c.yAxis().setLinearScale(0, Bussiness_Layer.GlobalVariable.graph4YScale, Math.Round(Bussiness_Layer.GlobalVariable.graph4YScale / 5));
-                c.yAxis().addMark(-16777216, 0);
+                c.yAxis().addMark(Chart.Transparent, 0);
                 c.yAxis().setMargin(2, 2);
                 //Adding Mouse Coursor Track Line
                 if (!viewer.IsInMouseMoveEvent)

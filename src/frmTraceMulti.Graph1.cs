@@ -768,11 +768,8 @@ namespace SolvaVex
             // Legend keys are drawn as short line samples in each series' colour.
             b.setLineStyleKey();
 
-            // The literal 0xff000000 is a uint above int.MaxValue. The unchecked cast keeps its
-            // bit pattern and gives -16777216, while a checked constant conversion would not
-            // compile.
-            c.xAxis().setColors(unchecked((int)0xff000000));
-            c.yAxis().setColors(unchecked((int)0xff000000));
+            c.xAxis().setColors(Chart.Transparent);
+            c.yAxis().setColors(Chart.Transparent);
 
             // The fixed digital scale applies only in the "Single" graph state. In every other
             // state the y axis scales to the data.

@@ -84,11 +84,11 @@ namespace SolvaVex
             c.setClipping();
             c.xAxis().addMark(600, 0xff0000);
             LegendBox legendBox = c.addLegend(45, 4, false, "Arial Bold", 8);
-            legendBox.setBackground(-16777216);
+            legendBox.setBackground(Chart.Transparent);
             // The legend shows a line sample in each series colour instead of a filled box.
             legendBox.setLineStyleKey();
-            c.xAxis().setColors(-16777216);
-            c.yAxis().setColors(-16777216);
+            c.xAxis().setColors(Chart.Transparent);
+            c.yAxis().setColors(Chart.Transparent);
 
             // The fixed on/off scale is applied only in the "Single" state. Otherwise the y axis
             // scales automatically to the data.
@@ -226,10 +226,10 @@ namespace SolvaVex
             c.setClipping();
             c.xAxis().addMark(600, 0xff0000);
             LegendBox legendBox = c.addLegend(45, 4, false, "Arial Bold", 8);
-            legendBox.setBackground(-16777216);
+            legendBox.setBackground(Chart.Transparent);
             legendBox.setLineStyleKey();
-            c.xAxis().setColors(-16777216);
-            c.yAxis().setColors(-16777216);
+            c.xAxis().setColors(Chart.Transparent);
+            c.yAxis().setColors(Chart.Transparent);
 
             // The fixed on/off scale applies only in the "Single" state.
             if (GlobalVariable.graphState == "Single")
@@ -362,10 +362,10 @@ namespace SolvaVex
             c.setClipping();
             c.xAxis().addMark(600, 0xff0000);
             LegendBox legendBox = c.addLegend(45, 4, false, "Arial Bold", 8);
-            legendBox.setBackground(-16777216);
+            legendBox.setBackground(Chart.Transparent);
             legendBox.setLineStyleKey();
-            c.xAxis().setColors(-16777216);
-            c.yAxis().setColors(-16777216);
+            c.xAxis().setColors(Chart.Transparent);
+            c.yAxis().setColors(Chart.Transparent);
             // The fixed on/off scale applies only in the "Single" state.
             if (GlobalVariable.graphState == "Single")
             {

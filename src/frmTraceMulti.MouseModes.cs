@@ -69,7 +69,7 @@ namespace SolvaVex
                     // Only named, non-transparent series whose point lies inside the plot area get
                     // a dot and label. Points pushed outside the plot area by a zoomed or scrolled
                     // y-range are skipped.
-                    if ((yCoor >= plotArea.getTopY()) && (yCoor <= plotArea.getBottomY()) && (color != (int)Chart.Transparent) &&
+                    if ((yCoor >= plotArea.getTopY()) && (yCoor <= plotArea.getBottomY()) && (color != Chart.Transparent) &&
                         !string.IsNullOrEmpty(dataSet.getDataName()))
                     {
                         d.circle(xCoor, yCoor, 4, 4, color, color);
