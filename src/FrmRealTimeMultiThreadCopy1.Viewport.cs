@@ -103,7 +103,7 @@ namespace SolvaVex
             for (int i = 0; i < dataSr.Count; i++)
             {
                 double[] viewPortDataSeries = null;
-                viewPortDataSeries = (double[])ChartDirector.Chart.arraySlice(dataSr[i], startIndex, noOfPoints);
+                viewPortDataSeries = ChartDirector.Chart.arraySlice(dataSr[i], startIndex, noOfPoints);
 
                 viewPortDataSeriesA.Add(viewPortDataSeries);
             }
@@ -116,7 +116,7 @@ namespace SolvaVex
             for (int i = 0; i < dataSr2.Count; i++)
             {
                 double[] viewPortDataSeries = null;
-                viewPortDataSeries = (double[])ChartDirector.Chart.arraySlice(dataSr2[i], startIndex, noOfPoints);
+                viewPortDataSeries = ChartDirector.Chart.arraySlice(dataSr2[i], startIndex, noOfPoints);
 
                 viewPortDataSeriesA.Add(viewPortDataSeries);
             }
@@ -129,7 +129,7 @@ namespace SolvaVex
             for (int i = 0; i < dataSr3.Count; i++)
             {
                 double[] viewPortDataSeries = null;
-                viewPortDataSeries = (double[])ChartDirector.Chart.arraySlice(dataSr3[i], startIndex, noOfPoints);
+                viewPortDataSeries = ChartDirector.Chart.arraySlice(dataSr3[i], startIndex, noOfPoints);
 
                 viewPortDataSeriesA.Add(viewPortDataSeries);
             }
@@ -142,7 +142,7 @@ namespace SolvaVex
             for (int i = 0; i < dataSr4.Count; i++)
             {
                 double[] viewPortDataSeries = null;
-                viewPortDataSeries = (double[])ChartDirector.Chart.arraySlice(dataSr4[i], startIndex, noOfPoints);
+                viewPortDataSeries = ChartDirector.Chart.arraySlice(dataSr4[i], startIndex, noOfPoints);
 
                 viewPortDataSeriesA.Add(viewPortDataSeries);
             }

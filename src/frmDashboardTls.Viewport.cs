@@ -148,7 +148,7 @@ namespace SolvaVex
             for (int index = 0; index < dataSr.Count; index++)
             {
                 double[] tempDataSeries = null;
-                tempDataSeries = (double[])Chart.arraySlice(dataSr[index], startIndex, noOfPoints);
+                tempDataSeries = Chart.arraySlice(dataSr[index], startIndex, noOfPoints);
                 viewPortDataSeriesA.Add(tempDataSeries);
             }
         }
@@ -165,7 +165,7 @@ namespace SolvaVex
             for (int index = 0; index < dataSr2.Count; index++)
             {
                 double[] tempDataSeries = null;
-                tempDataSeries = (double[])Chart.arraySlice(dataSr2[index], startIndex, noOfPoints);
+                tempDataSeries = Chart.arraySlice(dataSr2[index], startIndex, noOfPoints);
                 viewPortDataSeriesA.Add(tempDataSeries);
             }
         }
@@ -182,7 +182,7 @@ namespace SolvaVex
             for (int index = 0; index < dataSr3.Count; index++)
             {
                 double[] tempDataSeries = null;
-                tempDataSeries = (double[])Chart.arraySlice(dataSr3[index], startIndex, noOfPoints);
+                tempDataSeries = Chart.arraySlice(dataSr3[index], startIndex, noOfPoints);
                 viewPortDataSeriesA.Add(tempDataSeries);
             }
         }
@@ -200,7 +200,7 @@ namespace SolvaVex
             for (int index = 0; index < dataSr4.Count; index++)
             {
                 double[] tempDataSeries = null;
-                tempDataSeries = (double[])Chart.arraySlice(dataSr4[index], startIndex, noOfPoints);
+                tempDataSeries = Chart.arraySlice(dataSr4[index], startIndex, noOfPoints);
                 viewPortDataSeriesA.Add(tempDataSeries);
             }
         }

@@ -381,7 +381,7 @@ namespace SolvaVex
                     int noOfPoints = endIndex - startIndex + 1;
 
                     // Extract the part of the data arrays that are visible.
-                    noOfSecondsOffsets = (double[])Chart.arraySlice(timeStamps, startIndex, noOfPoints);
+                    noOfSecondsOffsets = Chart.arraySlice(timeStamps, startIndex, noOfPoints);
 
                     // Fills dataSeries with the same index range as the x slice, so the x and y
                     // arrays have equal length.
@@ -516,7 +516,7 @@ namespace SolvaVex
                     int noOfPoints = endIndex - startIndex + 1;
 
                     // Extract the part of the data arrays that are visible.
-                    noOfSecondsOffsets = (double[])Chart.arraySlice(timeStampsGraph2, startIndex, noOfPoints);
+                    noOfSecondsOffsets = Chart.arraySlice(timeStampsGraph2, startIndex, noOfPoints);
 
                     createDynamicParamViewportGraph2(out dataSeries, startIndex, noOfPoints);
 
@@ -626,7 +626,7 @@ namespace SolvaVex
                     int noOfPoints = endIndex - startIndex + 1;
 
                     // Extract the part of the data arrays that are visible.
-                    noOfSecondsOffsets = (double[])Chart.arraySlice(timeStampsGraph3, startIndex, noOfPoints);
+                    noOfSecondsOffsets = Chart.arraySlice(timeStampsGraph3, startIndex, noOfPoints);
 
                     createDynamicParamViewportGraph3(out dataSeries, startIndex, noOfPoints);
 
@@ -736,7 +736,7 @@ namespace SolvaVex
                     int noOfPoints = endIndex - startIndex + 1;
 
                     // Extract the part of the data arrays that are visible.
-                    noOfSecondsOffsets = (double[])Chart.arraySlice(timeStampsGraph4, startIndex, noOfPoints);
+                    noOfSecondsOffsets = Chart.arraySlice(timeStampsGraph4, startIndex, noOfPoints);
 
                     createDynamicParamViewportGraph4(out dataSeries, startIndex, noOfPoints);
 

@@ -45,7 +45,7 @@ namespace SolvaVex
                     // of 7.2 ceils to 8, giving 6 points (indices 3 to 8).
                     int noOfPoints = endIndex - startIndex + 1;
 
-                    viewPortTimeStamps = (double[])ChartDirector.Chart.arraySlice(timeStampsGraph4,
+                    viewPortTimeStamps = ChartDirector.Chart.arraySlice(timeStampsGraph4,
                         startIndex, noOfPoints);
                     // This receives the same start and count as the timestamp slice, so each Y
                     // series lines up point for point with viewPortTimeStamps.
@@ -198,7 +198,7 @@ namespace SolvaVex
                         0, currentIndex, viewPortEndDate));
                     int noOfPoints = endIndex - startIndex + 1;
 
-                    viewPortTimeStamps = (double[])ChartDirector.Chart.arraySlice(timeStampsGraph5,
+                    viewPortTimeStamps = ChartDirector.Chart.arraySlice(timeStampsGraph5,
                         startIndex, noOfPoints);
                     createDynamicParamViewportGraph5(ref viewPortYData, startIndex, noOfPoints);
 
@@ -341,7 +341,7 @@ namespace SolvaVex
                         0, currentIndex, viewPortEndDate));
                     int noOfPoints = endIndex - startIndex + 1;
 
-                    viewPortTimeStamps = (double[])ChartDirector.Chart.arraySlice(timeStampsGraph6,
+                    viewPortTimeStamps = ChartDirector.Chart.arraySlice(timeStampsGraph6,
                         startIndex, noOfPoints);
                     createDynamicParamViewportGraph6(ref viewPortYData, startIndex, noOfPoints);
 
@@ -484,7 +484,7 @@ namespace SolvaVex
                         0, currentIndex, viewPortEndDate));
                     int noOfPoints = endIndex - startIndex + 1;
 
-                    viewPortTimeStamps = (double[])ChartDirector.Chart.arraySlice(timeStampsGraph7,
+                    viewPortTimeStamps = ChartDirector.Chart.arraySlice(timeStampsGraph7,
                         startIndex, noOfPoints);
                     createDynamicParamViewportGraph7(ref viewPortYData, startIndex, noOfPoints);
 
@@ -625,7 +625,7 @@ namespace SolvaVex
                         0, currentIndex, viewPortEndDate));
                     int noOfPoints = endIndex - startIndex + 1;
 
-                    viewPortTimeStamps = (double[])ChartDirector.Chart.arraySlice(timeStampsGraph8,
+                    viewPortTimeStamps = ChartDirector.Chart.arraySlice(timeStampsGraph8,
                         startIndex, noOfPoints);
                     createDynamicParamViewportGraph8(ref viewPortYData, startIndex, noOfPoints);
 

@@ -36,7 +36,7 @@ namespace SolvaVex
 
                     // Get the array slice that is within the visible axis range. This is the part of the data 
                     // that will be plotted in the chart.
-                    viewPortTimeStamps = (double[])Chart.arraySlice(timeStampsGraph9, sampleIndex0, noOfSamples);
+                    viewPortTimeStamps = Chart.arraySlice(timeStampsGraph9, sampleIndex0, noOfSamples);
 
                     createDynamicParamViewportGraph9(ref dynamicParam, sampleIndex0, noOfSamples);
 
@@ -199,7 +199,7 @@ namespace SolvaVex
 
                     // Get the array slice that is within the visible axis range. This is the part of the data 
                     // that will be plotted in the chart.
-                    viewPortTimeStamps = (double[])Chart.arraySlice(timeStampsGraph10, sampleIndex0, noOfSamples);
+                    viewPortTimeStamps = Chart.arraySlice(timeStampsGraph10, sampleIndex0, noOfSamples);
 
                     createDynamicParamViewportGraph10(ref dynamicParam, sampleIndex0, noOfSamples);
 

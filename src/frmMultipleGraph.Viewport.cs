@@ -126,7 +126,7 @@ namespace SolvaVex
             {
                 double[] dataSeriesA = null;
 
-                dataSeriesA = (double[])Chart.arraySlice(dataSr2[i], startIndex, noOfPoints);
+                dataSeriesA = Chart.arraySlice(dataSr2[i], startIndex, noOfPoints);
 
                 viewPortDataSeriesA.Add(dataSeriesA);
             }
@@ -142,7 +142,7 @@ namespace SolvaVex
             {
                 double[] dataSeriesA = null;
 
-                dataSeriesA = (double[])Chart.arraySlice(dataSr3[i], startIndex, noOfPoints);
+                dataSeriesA = Chart.arraySlice(dataSr3[i], startIndex, noOfPoints);
 
                 viewPortDataSeriesA.Add(dataSeriesA);
             }
@@ -157,7 +157,7 @@ namespace SolvaVex
             {
                 double[] dataSeriesA = null;
 
-                dataSeriesA = (double[])Chart.arraySlice(dataSr4[i], startIndex, noOfPoints);
+                dataSeriesA = Chart.arraySlice(dataSr4[i], startIndex, noOfPoints);
 
                 viewPortDataSeriesA.Add(dataSeriesA);
             }
@@ -172,7 +172,7 @@ namespace SolvaVex
             {
                 double[] dataSeriesA = null;
 
-                dataSeriesA = (double[])Chart.arraySlice(dataSr5[i], startIndex, noOfPoints);
+                dataSeriesA = Chart.arraySlice(dataSr5[i], startIndex, noOfPoints);
 
                 viewPortDataSeriesA.Add(dataSeriesA);
             }
@@ -187,7 +187,7 @@ namespace SolvaVex
             {
                 double[] dataSeriesA = null;
 
-                dataSeriesA = (double[])Chart.arraySlice(dataSr6[i], startIndex, noOfPoints);
+                dataSeriesA = Chart.arraySlice(dataSr6[i], startIndex, noOfPoints);
 
                 viewPortDataSeriesA.Add(dataSeriesA);
             }
@@ -202,7 +202,7 @@ namespace SolvaVex
             {
                 double[] dataSeriesA = null;
 
-                dataSeriesA = (double[])Chart.arraySlice(dataSr7[i], startIndex, noOfPoints);
+                dataSeriesA = Chart.arraySlice(dataSr7[i], startIndex, noOfPoints);
 
                 viewPortDataSeriesA.Add(dataSeriesA);
             }
@@ -217,7 +217,7 @@ namespace SolvaVex
             {
                 double[] dataSeriesA = null;
 
-                dataSeriesA = (double[])Chart.arraySlice(dataSr8[i], startIndex, noOfPoints);
+                dataSeriesA = Chart.arraySlice(dataSr8[i], startIndex, noOfPoints);
 
                 viewPortDataSeriesA.Add(dataSeriesA);
             }
@@ -232,7 +232,7 @@ namespace SolvaVex
             {
                 double[] dataSeriesA = null;
 
-                dataSeriesA = (double[])Chart.arraySlice(dataSr9[i], startIndex, noOfPoints);
+                dataSeriesA = Chart.arraySlice(dataSr9[i], startIndex, noOfPoints);
 
                 viewPortDataSeriesA.Add(dataSeriesA);
             }
@@ -248,7 +248,7 @@ namespace SolvaVex
             {
                 double[] dataSeriesA = null;
 
-                dataSeriesA = (double[])Chart.arraySlice(dataSr10[i], startIndex, noOfPoints);
+                dataSeriesA = Chart.arraySlice(dataSr10[i], startIndex, noOfPoints);
 
                 viewPortDataSeriesA.Add(dataSeriesA);
             }

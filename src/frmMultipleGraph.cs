@@ -338,7 +338,7 @@ namespace SolvaVex
                     int endIndex = (int)Math.Ceiling(Chart.bSearch2(timeStamps, 0, currentIndex, lastTime));
                     int noOfPoints = endIndex - startIndex + 1;
 
-                    viewPortTimeStamps = (double[])Chart.arraySlice(timeStamps, startIndex, noOfPoints);
+                    viewPortTimeStamps = Chart.arraySlice(timeStamps, startIndex, noOfPoints);
                     createDynamicParamViewport(ref viewPortData, startIndex, noOfPoints);
 
                     // This is the newest timestamp on this chart, kept for the track line.
@@ -505,7 +505,7 @@ namespace SolvaVex
                     int endIndex = (int)Math.Ceiling(Chart.bSearch2(timeStampsGraph2, 0, currentIndex, lastTime));
                     int noOfPoints = endIndex - startIndex + 1;
 
-                    viewPortTimeStamps = (double[])Chart.arraySlice(timeStampsGraph2, startIndex, noOfPoints);
+                    viewPortTimeStamps = Chart.arraySlice(timeStampsGraph2, startIndex, noOfPoints);
                     createDynamicParamViewportGraph2(ref viewPortData, startIndex, noOfPoints);
 
                     // This overwrites the same shared field that chart 1 sets.
@@ -656,7 +656,7 @@ namespace SolvaVex
                     int endIndex = (int)Math.Ceiling(Chart.bSearch2(timeStampsGraph3, 0, currentIndex, lastTime));
                     int noOfPoints = endIndex - startIndex + 1;
 
-                    viewPortTimeStamps = (double[])Chart.arraySlice(timeStampsGraph3, startIndex, noOfPoints);
+                    viewPortTimeStamps = Chart.arraySlice(timeStampsGraph3, startIndex, noOfPoints);
                     createDynamicParamViewportGraph3(ref viewPortData, startIndex, noOfPoints);
 
                     // Chart 3 also writes to the shared track-line end field.

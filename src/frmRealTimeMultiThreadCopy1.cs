@@ -220,7 +220,7 @@ namespace SolvaVex
                     int endIndex = (int)Math.Ceiling(Chart.bSearch2(timeStamps, 0, currentIndex, viewPortEndDate)) + 1;
                     // The count includes both ends, so the 3 to 9 example yields 7 points.
                     int noOfPoints = endIndex - startIndex + 1;
-                    viewPortTimeStamps = (double[])Chart.arraySlice(timeStamps, startIndex, noOfPoints);
+                    viewPortTimeStamps = Chart.arraySlice(timeStamps, startIndex, noOfPoints);
                     createDynamicParamViewport(ref viewPortDataSeries, startIndex, noOfPoints);
                     // trackLineEndPos is shared by all four charts, so it holds the last timestamp
                     // of whichever chart was drawn most recently.
@@ -341,7 +341,7 @@ namespace SolvaVex
                     int startIndex = (int)Math.Floor(Chart.bSearch2(timeStampsGraph2, 0, currentIndex, viewPortStartDate));
                     int endIndex = (int)Math.Ceiling(Chart.bSearch2(timeStampsGraph2, 0, currentIndex, viewPortEndDate)) + 1;
                     int noOfPoints = endIndex - startIndex + 1;
-                    viewPortTimeStamps = (double[])Chart.arraySlice(timeStampsGraph2, startIndex, noOfPoints);
+                    viewPortTimeStamps = Chart.arraySlice(timeStampsGraph2, startIndex, noOfPoints);
                     createDynamicParamViewportGraph2(ref viewPortDataSeries, startIndex, noOfPoints);
                     // This overwrites the track line end position shared with the other charts.
                     trackLineEndPos = timeStampsGraph2[currentIndex - 1];
@@ -442,7 +442,7 @@ namespace SolvaVex
                     int startIndex = (int)Math.Floor(Chart.bSearch2(timeStampsGraph3, 0, currentIndex, viewPortStartDate));
                     int endIndex = (int)Math.Ceiling(Chart.bSearch2(timeStampsGraph3, 0, currentIndex, viewPortEndDate)) + 1;
                     int noOfPoints = endIndex - startIndex + 1;
-                    viewPortTimeStamps = (double[])Chart.arraySlice(timeStampsGraph3, startIndex, noOfPoints);
+                    viewPortTimeStamps = Chart.arraySlice(timeStampsGraph3, startIndex, noOfPoints);
                     createDynamicParamViewportGraph3(ref viewPortDataSeries, startIndex, noOfPoints);
                     trackLineEndPos = timeStampsGraph3[currentIndex - 1];
                 }
@@ -539,7 +539,7 @@ namespace SolvaVex
                     int startIndex = (int)Math.Floor(Chart.bSearch2(timeStampsGraph4, 0, currentIndex, viewPortStartDate));
                     int endIndex = (int)Math.Ceiling(Chart.bSearch2(timeStampsGraph4, 0, currentIndex, viewPortEndDate)) + 1;
                     int noOfPoints = endIndex - startIndex + 1;
-                    viewPortTimeStamps = (double[])Chart.arraySlice(timeStampsGraph4, startIndex, noOfPoints);
+                    viewPortTimeStamps = Chart.arraySlice(timeStampsGraph4, startIndex, noOfPoints);
                     createDynamicParamViewportGraph4(ref viewPortDataSeries, startIndex, noOfPoints);
                     trackLineEndPos = timeStampsGraph4[currentIndex - 1];
                 }

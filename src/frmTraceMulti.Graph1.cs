@@ -700,7 +700,7 @@ namespace SolvaVex
             // Extract the visible parts of the data arrays into new arrays for charting
             // efficiency.
             double[] viewPortTimeStamps =
-                (double[])Chart.arraySlice(timeStamps, startIndex, noOfPoints);
+                Chart.arraySlice(timeStamps, startIndex, noOfPoints);
 
             // These arrays start as noOfValues zeros. Only the series up to paramCounterGraph1 are
             // replaced by slices, and only those are passed to the layer.
@@ -713,37 +713,37 @@ namespace SolvaVex
             // The branches are exclusive. Each one slices the first N series, A to E in order.
             if (paramCounterGraph1 == 1)
             {
-                viewPortDataSeriesA = (double[])Chart.arraySlice(dataSeriesAGraph1, startIndex, noOfPoints);
+                viewPortDataSeriesA = Chart.arraySlice(dataSeriesAGraph1, startIndex, noOfPoints);
             }
 
             if (paramCounterGraph1 == 2)
             {
-                viewPortDataSeriesA = (double[])Chart.arraySlice(dataSeriesAGraph1, startIndex, noOfPoints);
-                viewPortDataSeriesB = (double[])Chart.arraySlice(dataSeriesBGraph1, startIndex, noOfPoints);
+                viewPortDataSeriesA = Chart.arraySlice(dataSeriesAGraph1, startIndex, noOfPoints);
+                viewPortDataSeriesB = Chart.arraySlice(dataSeriesBGraph1, startIndex, noOfPoints);
             }
 
             if (paramCounterGraph1 == 3)
             {
-                viewPortDataSeriesA = (double[])Chart.arraySlice(dataSeriesAGraph1, startIndex, noOfPoints);
-                viewPortDataSeriesB = (double[])Chart.arraySlice(dataSeriesBGraph1, startIndex, noOfPoints);
-                viewPortDataSeriesC = (double[])Chart.arraySlice(dataSeriesCGraph1, startIndex, noOfPoints);
+                viewPortDataSeriesA = Chart.arraySlice(dataSeriesAGraph1, startIndex, noOfPoints);
+                viewPortDataSeriesB = Chart.arraySlice(dataSeriesBGraph1, startIndex, noOfPoints);
+                viewPortDataSeriesC = Chart.arraySlice(dataSeriesCGraph1, startIndex, noOfPoints);
             }
 
             if (paramCounterGraph1 == 4)
             {
-                viewPortDataSeriesA = (double[])Chart.arraySlice(dataSeriesAGraph1, startIndex, noOfPoints);
-                viewPortDataSeriesB = (double[])Chart.arraySlice(dataSeriesBGraph1, startIndex, noOfPoints);
-                viewPortDataSeriesC = (double[])Chart.arraySlice(dataSeriesCGraph1, startIndex, noOfPoints);
-                viewPortDataSeriesD = (double[])Chart.arraySlice(dataSeriesDGraph1, startIndex, noOfPoints);
+                viewPortDataSeriesA = Chart.arraySlice(dataSeriesAGraph1, startIndex, noOfPoints);
+                viewPortDataSeriesB = Chart.arraySlice(dataSeriesBGraph1, startIndex, noOfPoints);
+                viewPortDataSeriesC = Chart.arraySlice(dataSeriesCGraph1, startIndex, noOfPoints);
+                viewPortDataSeriesD = Chart.arraySlice(dataSeriesDGraph1, startIndex, noOfPoints);
             }
 
             if (paramCounterGraph1 == 5)
             {
-                viewPortDataSeriesA = (double[])Chart.arraySlice(dataSeriesAGraph1, startIndex, noOfPoints);
-                viewPortDataSeriesB = (double[])Chart.arraySlice(dataSeriesBGraph1, startIndex, noOfPoints);
-                viewPortDataSeriesC = (double[])Chart.arraySlice(dataSeriesCGraph1, startIndex, noOfPoints);
-                viewPortDataSeriesD = (double[])Chart.arraySlice(dataSeriesDGraph1, startIndex, noOfPoints);
-                viewPortDataSeriesE = (double[])Chart.arraySlice(dataSeriesEGraph1, startIndex, noOfPoints);
+                viewPortDataSeriesA = Chart.arraySlice(dataSeriesAGraph1, startIndex, noOfPoints);
+                viewPortDataSeriesB = Chart.arraySlice(dataSeriesBGraph1, startIndex, noOfPoints);
+                viewPortDataSeriesC = Chart.arraySlice(dataSeriesCGraph1, startIndex, noOfPoints);
+                viewPortDataSeriesD = Chart.arraySlice(dataSeriesDGraph1, startIndex, noOfPoints);
+                viewPortDataSeriesE = Chart.arraySlice(dataSeriesEGraph1, startIndex, noOfPoints);
             }
 
             // Create a XYChart object with the configured graph size and background colour.

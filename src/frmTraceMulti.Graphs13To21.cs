@@ -12,11 +12,11 @@ namespace SolvaVex
             int startIndex = (int)Math.Floor(ChartDirector.Chart.bSearch(timeStamps, viewPortStartDate));
             int endIndex = (int)Math.Ceiling(ChartDirector.Chart.bSearch(timeStamps, viewPortEndDate)) - startIndex + 1;
             // Extract the part of the data array that are visible.
-            double[] viewPortTimeStamps = (double[])ChartDirector.Chart.arraySlice(timeStamps, startIndex, endIndex);
+            double[] viewPortTimeStamps = ChartDirector.Chart.arraySlice(timeStamps, startIndex, endIndex);
             double[] viewPortDataSeriesA = new double[Bussiness_Layer.GlobalVariable.noOfValues];
             if (this.paramCounterGraph13 == 1)
             {
-                viewPortDataSeriesA = (double[])ChartDirector.Chart.arraySlice(this.dataSeriesAGraph13, startIndex, endIndex);
+                viewPortDataSeriesA = ChartDirector.Chart.arraySlice(this.dataSeriesAGraph13, startIndex, endIndex);
             }
             ChartDirector.XYChart threeTypesOfLineChart = new ChartDirector.XYChart(GraphWidth, GraphHeight, altBackgroundColour[0]);
             threeTypesOfLineChart.setPlotArea(drawChartX, drawChartY, threeTypesOfLineChart.getWidth() - subtractWidth, threeTypesOfLineChart.getHeight() - subtractHeight, chartbasecolor, 0xF5FAF6, 0x9BC2A3, 0x9BC2A3, 0x9BC2A3);
@@ -58,11 +58,11 @@ namespace SolvaVex
             int startIndex = (int)Math.Floor(ChartDirector.Chart.bSearch(timeStamps, viewPortStartDate));
             int endIndex = (int)Math.Ceiling(ChartDirector.Chart.bSearch(timeStamps, viewPortEndDate)) - startIndex + 1;
             // Extract the part of the data array that are visible.
-            double[] viewPortTimeStamps = (double[])ChartDirector.Chart.arraySlice(timeStamps, startIndex, endIndex);
+            double[] viewPortTimeStamps = ChartDirector.Chart.arraySlice(timeStamps, startIndex, endIndex);
             double[] viewPortDataSeriesA = new double[Bussiness_Layer.GlobalVariable.noOfValues];
             if (this.paramCounterGraph14 == 1)
             {
-                viewPortDataSeriesA = (double[])ChartDirector.Chart.arraySlice(this.dataSeriesAGraph14, startIndex, endIndex);
+                viewPortDataSeriesA = ChartDirector.Chart.arraySlice(this.dataSeriesAGraph14, startIndex, endIndex);
             }
             ChartDirector.XYChart threeTypesOfLineChart = new ChartDirector.XYChart(GraphWidth, GraphHeight, altBackgroundColour[1]);
             threeTypesOfLineChart.setPlotArea(drawChartX, drawChartY, threeTypesOfLineChart.getWidth() - subtractWidth, threeTypesOfLineChart.getHeight() - subtractHeight, chartbasecolor, 0xF5FAF6, 0x9BC2A3, 0x9BC2A3, 0x9BC2A3);
@@ -104,11 +104,11 @@ namespace SolvaVex
             int startIndex = (int)Math.Floor(ChartDirector.Chart.bSearch(timeStamps, viewPortStartDate));
             int endIndex = (int)Math.Ceiling(ChartDirector.Chart.bSearch(timeStamps, viewPortEndDate)) - startIndex + 1;
             // Extract the part of the data array that are visible.
-            double[] viewPortTimeStamps = (double[])ChartDirector.Chart.arraySlice(timeStamps, startIndex, endIndex);
+            double[] viewPortTimeStamps = ChartDirector.Chart.arraySlice(timeStamps, startIndex, endIndex);
             double[] viewPortDataSeriesA = new double[Bussiness_Layer.GlobalVariable.noOfValues];
             if (this.paramCounterGraph15 == 1)
             {
-                viewPortDataSeriesA = (double[])ChartDirector.Chart.arraySlice(this.dataSeriesAGraph15, startIndex, endIndex);
+                viewPortDataSeriesA = ChartDirector.Chart.arraySlice(this.dataSeriesAGraph15, startIndex, endIndex);
             }
             ChartDirector.XYChart threeTypesOfLineChart = new ChartDirector.XYChart(GraphWidth, GraphHeight, altBackgroundColour[0]);
             threeTypesOfLineChart.setPlotArea(drawChartX, drawChartY, threeTypesOfLineChart.getWidth() - subtractWidth, threeTypesOfLineChart.getHeight() - subtractHeight, chartbasecolor, 0xF5FAF6, 0x9BC2A3, 0x9BC2A3, 0x9BC2A3);
@@ -151,11 +151,11 @@ namespace SolvaVex
             int startIndex = (int)Math.Floor(ChartDirector.Chart.bSearch(timeStamps, viewPortStartDate));
             int endIndex = (int)Math.Ceiling(ChartDirector.Chart.bSearch(timeStamps, viewPortEndDate)) - startIndex + 1;
             // Extract the part of the data array that are visible.
-            double[] viewPortTimeStamps = (double[])ChartDirector.Chart.arraySlice(timeStamps, startIndex, endIndex);
+            double[] viewPortTimeStamps = ChartDirector.Chart.arraySlice(timeStamps, startIndex, endIndex);
             double[] viewPortDataSeriesA = new double[Bussiness_Layer.GlobalVariable.noOfValues];
             if (this.paramCounterGraph16 == 1)
             {
-                viewPortDataSeriesA = (double[])ChartDirector.Chart.arraySlice(this.dataSeriesAGraph16, startIndex, endIndex);
+                viewPortDataSeriesA = ChartDirector.Chart.arraySlice(this.dataSeriesAGraph16, startIndex, endIndex);
             }
             ChartDirector.XYChart threeTypesOfLineChart = new ChartDirector.XYChart(GraphWidth, GraphHeight, altBackgroundColour[1]);
             threeTypesOfLineChart.setPlotArea(drawChartX, drawChartY, threeTypesOfLineChart.getWidth() - subtractWidth, threeTypesOfLineChart.getHeight() - subtractHeight, chartbasecolor, 0xF5FAF6, 0x9BC2A3, 0x9BC2A3, 0x9BC2A3);
@@ -198,11 +198,11 @@ namespace SolvaVex
             int startIndex = (int)Math.Floor(ChartDirector.Chart.bSearch(timeStamps, viewPortStartDate));
             int endIndex = (int)Math.Ceiling(ChartDirector.Chart.bSearch(timeStamps, viewPortEndDate)) - startIndex + 1;
             // Extract the part of the data array that are visible.
-            double[] viewPortTimeStamps = (double[])ChartDirector.Chart.arraySlice(timeStamps, startIndex, endIndex);
+            double[] viewPortTimeStamps = ChartDirector.Chart.arraySlice(timeStamps, startIndex, endIndex);
             double[] viewPortDataSeriesA = new double[Bussiness_Layer.GlobalVariable.noOfValues];
             if (this.paramCounterGraph17 == 1)
             {
-                viewPortDataSeriesA = (double[])ChartDirector.Chart.arraySlice(this.dataSeriesAGraph17, startIndex, endIndex);
+                viewPortDataSeriesA = ChartDirector.Chart.arraySlice(this.dataSeriesAGraph17, startIndex, endIndex);
             }
             ChartDirector.XYChart threeTypesOfLineChart = new ChartDirector.XYChart(GraphWidth, GraphHeight, altBackgroundColour[0]);
             threeTypesOfLineChart.setPlotArea(drawChartX, drawChartY, threeTypesOfLineChart.getWidth() - subtractWidth, threeTypesOfLineChart.getHeight() - subtractHeight, chartbasecolor, 0xF5FAF6, 0x9BC2A3, 0x9BC2A3, 0x9BC2A3);
@@ -245,12 +245,12 @@ namespace SolvaVex
             int startIndex = (int)Math.Floor(ChartDirector.Chart.bSearch(timeStamps, viewPortStartDate));
             int endIndex = (int)Math.Ceiling(ChartDirector.Chart.bSearch(timeStamps, viewPortEndDate)) - startIndex + 1;
             // Extract the part of the data array that are visible.
-            double[] viewPortTimeStamps = (double[])ChartDirector.Chart.arraySlice(timeStamps, startIndex, endIndex);
+            double[] viewPortTimeStamps = ChartDirector.Chart.arraySlice(timeStamps, startIndex, endIndex);
             double[] viewPortDataSeriesA = new double[Bussiness_Layer.GlobalVariable.noOfValues];
 
             if (this.paramCounterGraph18 == 1)
             {
-                viewPortDataSeriesA = (double[])ChartDirector.Chart.arraySlice(this.dataSeriesAGraph18, startIndex, endIndex);
+                viewPortDataSeriesA = ChartDirector.Chart.arraySlice(this.dataSeriesAGraph18, startIndex, endIndex);
             }
             ChartDirector.XYChart threeTypesOfLineChart = new ChartDirector.XYChart(GraphWidth, GraphHeight, altBackgroundColour[1]);
             threeTypesOfLineChart.setPlotArea(drawChartX, drawChartY, threeTypesOfLineChart.getWidth() - subtractWidth, threeTypesOfLineChart.getHeight() - subtractHeight, chartbasecolor, 0xF5FAF6, 0x9BC2A3, 0x9BC2A3, 0x9BC2A3);
@@ -292,11 +292,11 @@ namespace SolvaVex
             int startIndex = (int)Math.Floor(ChartDirector.Chart.bSearch(timeStamps, viewPortStartDate));
             int endIndex = (int)Math.Ceiling(ChartDirector.Chart.bSearch(timeStamps, viewPortEndDate)) - startIndex + 1;
             // Extract the part of the data array that are visible.
-            double[] viewPortTimeStamps = (double[])ChartDirector.Chart.arraySlice(timeStamps, startIndex, endIndex);
+            double[] viewPortTimeStamps = ChartDirector.Chart.arraySlice(timeStamps, startIndex, endIndex);
             double[] viewPortDataSeriesA = new double[Bussiness_Layer.GlobalVariable.noOfValues];
             if (this.paramCounterGraph19 == 1)
             {
-                viewPortDataSeriesA = (double[])ChartDirector.Chart.arraySlice(this.dataSeriesAGraph19, startIndex, endIndex);
+                viewPortDataSeriesA = ChartDirector.Chart.arraySlice(this.dataSeriesAGraph19, startIndex, endIndex);
             }
             ChartDirector.XYChart threeTypesOfLineChart = new ChartDirector.XYChart(GraphWidth, GraphHeight, altBackgroundColour[0]);
             threeTypesOfLineChart.setPlotArea(drawChartX, drawChartY, threeTypesOfLineChart.getWidth() - subtractWidth, threeTypesOfLineChart.getHeight() - subtractHeight, chartbasecolor, 0xF5FAF6, 0x9BC2A3, 0x9BC2A3, 0x9BC2A3);
@@ -339,12 +339,12 @@ namespace SolvaVex
             int startIndex = (int)Math.Floor(ChartDirector.Chart.bSearch(timeStamps, viewPortStartDate));
             int endIndex = (int)Math.Ceiling(ChartDirector.Chart.bSearch(timeStamps, viewPortEndDate)) - startIndex + 1;
             // Extract the part of the data array that are visible.
-            double[] viewPortTimeStamps = (double[])ChartDirector.Chart.arraySlice(timeStamps, startIndex, endIndex);
+            double[] viewPortTimeStamps = ChartDirector.Chart.arraySlice(timeStamps, startIndex, endIndex);
             double[] viewPortDataSeriesA = new double[Bussiness_Layer.GlobalVariable.noOfValues];
 
             if (this.paramCounterGraph20 == 1)
             {
-                viewPortDataSeriesA = (double[])ChartDirector.Chart.arraySlice(this.dataSeriesAGraph20, startIndex, endIndex);
+                viewPortDataSeriesA = ChartDirector.Chart.arraySlice(this.dataSeriesAGraph20, startIndex, endIndex);
             }
             ChartDirector.XYChart threeTypesOfLineChart = new ChartDirector.XYChart(GraphWidth, GraphHeight, altBackgroundColour[1]);
             threeTypesOfLineChart.setPlotArea(drawChartX, drawChartY, threeTypesOfLineChart.getWidth() - subtractWidth, threeTypesOfLineChart.getHeight() - subtractHeight, chartbasecolor, 0xF5FAF6, 0x9BC2A3, 0x9BC2A3, 0x9BC2A3);
@@ -387,12 +387,12 @@ namespace SolvaVex
             int startIndex = (int)Math.Floor(ChartDirector.Chart.bSearch(timeStamps, viewPortStartDate));
             int endIndex = (int)Math.Ceiling(ChartDirector.Chart.bSearch(timeStamps, viewPortEndDate)) - startIndex + 1;
             // Extract the part of the data array that are visible.
-            double[] viewPortTimeStamps = (double[])ChartDirector.Chart.arraySlice(timeStamps, startIndex, endIndex);
+            double[] viewPortTimeStamps = ChartDirector.Chart.arraySlice(timeStamps, startIndex, endIndex);
             double[] viewPortDataSeriesA = new double[Bussiness_Layer.GlobalVariable.noOfValues];
 
             if (this.paramCounterGraph21 == 1)
             {
-                viewPortDataSeriesA = (double[])ChartDirector.Chart.arraySlice(this.dataSeriesAGraph21, startIndex, endIndex);
+                viewPortDataSeriesA = ChartDirector.Chart.arraySlice(this.dataSeriesAGraph21, startIndex, endIndex);
             }
             ChartDirector.XYChart threeTypesOfLineChart = new ChartDirector.XYChart(GraphWidth, GraphHeight, altBackgroundColour[0]);
             threeTypesOfLineChart.setPlotArea(drawChartX, drawChartY, threeTypesOfLineChart.getWidth() - subtractWidth, threeTypesOfLineChart.getHeight() - subtractHeight, chartbasecolor, 0xF5FAF6, 0x9BC2A3, 0x9BC2A3, 0x9BC2A3);

@@ -33,7 +33,7 @@ namespace SolvaVex
             int noOfPoints = endIndex - startIndex + 1;
 
             // Extract the part of the arrays that are visible.
-            double[] viewPortTimeStamps = (double[])Chart.arraySlice(timeStamps, startIndex, noOfPoints);
+            double[] viewPortTimeStamps = Chart.arraySlice(timeStamps, startIndex, noOfPoints);
             // These arrays are placeholders of length noOfValues. Slots at or above
             // paramCounterGraph2 keep their zeros and are never passed to the layer, because the
             // dataset blocks below use the same counter.
@@ -48,33 +48,33 @@ namespace SolvaVex
             // drawn.
             if (paramCounterGraph2 == 1)
             {
-                viewPortDataSeries0 = (double[])Chart.arraySlice(dataSeriesAGraph2, startIndex, noOfPoints);
+                viewPortDataSeries0 = Chart.arraySlice(dataSeriesAGraph2, startIndex, noOfPoints);
             }
             if (paramCounterGraph2 == 2)
             {
-                viewPortDataSeries0 = (double[])Chart.arraySlice(dataSeriesAGraph2, startIndex, noOfPoints);
-                viewPortDataSeries1 = (double[])Chart.arraySlice(dataSeriesBGraph2, startIndex, noOfPoints);
+                viewPortDataSeries0 = Chart.arraySlice(dataSeriesAGraph2, startIndex, noOfPoints);
+                viewPortDataSeries1 = Chart.arraySlice(dataSeriesBGraph2, startIndex, noOfPoints);
             }
             if (paramCounterGraph2 == 3)
             {
-                viewPortDataSeries0 = (double[])Chart.arraySlice(dataSeriesAGraph2, startIndex, noOfPoints);
-                viewPortDataSeries1 = (double[])Chart.arraySlice(dataSeriesBGraph2, startIndex, noOfPoints);
-                viewPortDataSeries2 = (double[])Chart.arraySlice(dataSeriesCGraph2, startIndex, noOfPoints);
+                viewPortDataSeries0 = Chart.arraySlice(dataSeriesAGraph2, startIndex, noOfPoints);
+                viewPortDataSeries1 = Chart.arraySlice(dataSeriesBGraph2, startIndex, noOfPoints);
+                viewPortDataSeries2 = Chart.arraySlice(dataSeriesCGraph2, startIndex, noOfPoints);
             }
             if (paramCounterGraph2 == 4)
             {
-                viewPortDataSeries0 = (double[])Chart.arraySlice(dataSeriesAGraph2, startIndex, noOfPoints);
-                viewPortDataSeries1 = (double[])Chart.arraySlice(dataSeriesBGraph2, startIndex, noOfPoints);
-                viewPortDataSeries2 = (double[])Chart.arraySlice(dataSeriesCGraph2, startIndex, noOfPoints);
-                viewPortDataSeries3 = (double[])Chart.arraySlice(dataSeriesDGraph2, startIndex, noOfPoints);
+                viewPortDataSeries0 = Chart.arraySlice(dataSeriesAGraph2, startIndex, noOfPoints);
+                viewPortDataSeries1 = Chart.arraySlice(dataSeriesBGraph2, startIndex, noOfPoints);
+                viewPortDataSeries2 = Chart.arraySlice(dataSeriesCGraph2, startIndex, noOfPoints);
+                viewPortDataSeries3 = Chart.arraySlice(dataSeriesDGraph2, startIndex, noOfPoints);
             }
             if (paramCounterGraph2 == 5)
             {
-                viewPortDataSeries0 = (double[])Chart.arraySlice(dataSeriesAGraph2, startIndex, noOfPoints);
-                viewPortDataSeries1 = (double[])Chart.arraySlice(dataSeriesBGraph2, startIndex, noOfPoints);
-                viewPortDataSeries2 = (double[])Chart.arraySlice(dataSeriesCGraph2, startIndex, noOfPoints);
-                viewPortDataSeries3 = (double[])Chart.arraySlice(dataSeriesDGraph2, startIndex, noOfPoints);
-                viewPortDataSeries4 = (double[])Chart.arraySlice(dataSeriesEGraph2, startIndex, noOfPoints);
+                viewPortDataSeries0 = Chart.arraySlice(dataSeriesAGraph2, startIndex, noOfPoints);
+                viewPortDataSeries1 = Chart.arraySlice(dataSeriesBGraph2, startIndex, noOfPoints);
+                viewPortDataSeries2 = Chart.arraySlice(dataSeriesCGraph2, startIndex, noOfPoints);
+                viewPortDataSeries3 = Chart.arraySlice(dataSeriesDGraph2, startIndex, noOfPoints);
+                viewPortDataSeries4 = Chart.arraySlice(dataSeriesEGraph2, startIndex, noOfPoints);
             }
 
             // Graph2 and Graph4 use altBackgroundColour[1] and Graph3 uses [0], so charts next to
@@ -189,7 +189,7 @@ namespace SolvaVex
             int noOfPoints = endIndex - startIndex + 1;
 
             // Extract the part of the arrays that are visible.
-            double[] viewPortTimeStamps = (double[])Chart.arraySlice(timeStamps, startIndex, noOfPoints);
+            double[] viewPortTimeStamps = Chart.arraySlice(timeStamps, startIndex, noOfPoints);
             // Series slots at or above paramCounterGraph3 stay as zero-filled placeholders and are
             // never added to the layer.
             double[] viewPortDataSeries0 = new double[GlobalVariable.noOfValues];
@@ -201,33 +201,33 @@ namespace SolvaVex
             // A counter outside 1–5 adds no datasets to this chart.
             if (paramCounterGraph3 == 1)
             {
-                viewPortDataSeries0 = (double[])Chart.arraySlice(dataSeriesAGraph3, startIndex, noOfPoints);
+                viewPortDataSeries0 = Chart.arraySlice(dataSeriesAGraph3, startIndex, noOfPoints);
             }
             if (paramCounterGraph3 == 2)
             {
-                viewPortDataSeries0 = (double[])Chart.arraySlice(dataSeriesAGraph3, startIndex, noOfPoints);
-                viewPortDataSeries1 = (double[])Chart.arraySlice(dataSeriesBGraph3, startIndex, noOfPoints);
+                viewPortDataSeries0 = Chart.arraySlice(dataSeriesAGraph3, startIndex, noOfPoints);
+                viewPortDataSeries1 = Chart.arraySlice(dataSeriesBGraph3, startIndex, noOfPoints);
             }
             if (paramCounterGraph3 == 3)
             {
-                viewPortDataSeries0 = (double[])Chart.arraySlice(dataSeriesAGraph3, startIndex, noOfPoints);
-                viewPortDataSeries1 = (double[])Chart.arraySlice(dataSeriesBGraph3, startIndex, noOfPoints);
-                viewPortDataSeries2 = (double[])Chart.arraySlice(dataSeriesCGraph3, startIndex, noOfPoints);
+                viewPortDataSeries0 = Chart.arraySlice(dataSeriesAGraph3, startIndex, noOfPoints);
+                viewPortDataSeries1 = Chart.arraySlice(dataSeriesBGraph3, startIndex, noOfPoints);
+                viewPortDataSeries2 = Chart.arraySlice(dataSeriesCGraph3, startIndex, noOfPoints);
             }
             if (paramCounterGraph3 == 4)
             {
-                viewPortDataSeries0 = (double[])Chart.arraySlice(dataSeriesAGraph3, startIndex, noOfPoints);
-                viewPortDataSeries1 = (double[])Chart.arraySlice(dataSeriesBGraph3, startIndex, noOfPoints);
-                viewPortDataSeries2 = (double[])Chart.arraySlice(dataSeriesCGraph3, startIndex, noOfPoints);
-                viewPortDataSeries3 = (double[])Chart.arraySlice(dataSeriesDGraph3, startIndex, noOfPoints);
+                viewPortDataSeries0 = Chart.arraySlice(dataSeriesAGraph3, startIndex, noOfPoints);
+                viewPortDataSeries1 = Chart.arraySlice(dataSeriesBGraph3, startIndex, noOfPoints);
+                viewPortDataSeries2 = Chart.arraySlice(dataSeriesCGraph3, startIndex, noOfPoints);
+                viewPortDataSeries3 = Chart.arraySlice(dataSeriesDGraph3, startIndex, noOfPoints);
             }
             if (paramCounterGraph3 == 5)
             {
-                viewPortDataSeries0 = (double[])Chart.arraySlice(dataSeriesAGraph3, startIndex, noOfPoints);
-                viewPortDataSeries1 = (double[])Chart.arraySlice(dataSeriesBGraph3, startIndex, noOfPoints);
-                viewPortDataSeries2 = (double[])Chart.arraySlice(dataSeriesCGraph3, startIndex, noOfPoints);
-                viewPortDataSeries3 = (double[])Chart.arraySlice(dataSeriesDGraph3, startIndex, noOfPoints);
-                viewPortDataSeries4 = (double[])Chart.arraySlice(dataSeriesEGraph3, startIndex, noOfPoints);
+                viewPortDataSeries0 = Chart.arraySlice(dataSeriesAGraph3, startIndex, noOfPoints);
+                viewPortDataSeries1 = Chart.arraySlice(dataSeriesBGraph3, startIndex, noOfPoints);
+                viewPortDataSeries2 = Chart.arraySlice(dataSeriesCGraph3, startIndex, noOfPoints);
+                viewPortDataSeries3 = Chart.arraySlice(dataSeriesDGraph3, startIndex, noOfPoints);
+                viewPortDataSeries4 = Chart.arraySlice(dataSeriesEGraph3, startIndex, noOfPoints);
             }
 
             // Index 0 differs from the Graph2 and Graph4 charts around this one, so the
@@ -326,7 +326,7 @@ namespace SolvaVex
             int noOfPoints = endIndex - startIndex + 1;
 
             // Extract the part of the arrays that are visible.
-            double[] viewPortTimeStamps = (double[])Chart.arraySlice(timeStamps, startIndex, noOfPoints);
+            double[] viewPortTimeStamps = Chart.arraySlice(timeStamps, startIndex, noOfPoints);
             // Slots at or above paramCounterGraph4 keep zeros and are never added to the layer.
             double[] viewPortDataSeries0 = new double[GlobalVariable.noOfValues];
             double[] viewPortDataSeries1 = new double[GlobalVariable.noOfValues];
@@ -337,33 +337,33 @@ namespace SolvaVex
             // A counter outside 1–5 adds no datasets to this chart.
             if (paramCounterGraph4 == 1)
             {
-                viewPortDataSeries0 = (double[])Chart.arraySlice(dataSeriesAGraph4, startIndex, noOfPoints);
+                viewPortDataSeries0 = Chart.arraySlice(dataSeriesAGraph4, startIndex, noOfPoints);
             }
             if (paramCounterGraph4 == 2)
             {
-                viewPortDataSeries0 = (double[])Chart.arraySlice(dataSeriesAGraph4, startIndex, noOfPoints);
-                viewPortDataSeries1 = (double[])Chart.arraySlice(dataSeriesBGraph4, startIndex, noOfPoints);
+                viewPortDataSeries0 = Chart.arraySlice(dataSeriesAGraph4, startIndex, noOfPoints);
+                viewPortDataSeries1 = Chart.arraySlice(dataSeriesBGraph4, startIndex, noOfPoints);
             }
             if (paramCounterGraph4 == 3)
             {
-                viewPortDataSeries0 = (double[])Chart.arraySlice(dataSeriesAGraph4, startIndex, noOfPoints);
-                viewPortDataSeries1 = (double[])Chart.arraySlice(dataSeriesBGraph4, startIndex, noOfPoints);
-                viewPortDataSeries2 = (double[])Chart.arraySlice(dataSeriesCGraph4, startIndex, noOfPoints);
+                viewPortDataSeries0 = Chart.arraySlice(dataSeriesAGraph4, startIndex, noOfPoints);
+                viewPortDataSeries1 = Chart.arraySlice(dataSeriesBGraph4, startIndex, noOfPoints);
+                viewPortDataSeries2 = Chart.arraySlice(dataSeriesCGraph4, startIndex, noOfPoints);
             }
             if (paramCounterGraph4 == 4)
             {
-                viewPortDataSeries0 = (double[])Chart.arraySlice(dataSeriesAGraph4, startIndex, noOfPoints);
-                viewPortDataSeries1 = (double[])Chart.arraySlice(dataSeriesBGraph4, startIndex, noOfPoints);
-                viewPortDataSeries2 = (double[])Chart.arraySlice(dataSeriesCGraph4, startIndex, noOfPoints);
-                viewPortDataSeries3 = (double[])Chart.arraySlice(dataSeriesDGraph4, startIndex, noOfPoints);
+                viewPortDataSeries0 = Chart.arraySlice(dataSeriesAGraph4, startIndex, noOfPoints);
+                viewPortDataSeries1 = Chart.arraySlice(dataSeriesBGraph4, startIndex, noOfPoints);
+                viewPortDataSeries2 = Chart.arraySlice(dataSeriesCGraph4, startIndex, noOfPoints);
+                viewPortDataSeries3 = Chart.arraySlice(dataSeriesDGraph4, startIndex, noOfPoints);
             }
             if (paramCounterGraph4 == 5)
             {
-                viewPortDataSeries0 = (double[])Chart.arraySlice(dataSeriesAGraph4, startIndex, noOfPoints);
-                viewPortDataSeries1 = (double[])Chart.arraySlice(dataSeriesBGraph4, startIndex, noOfPoints);
-                viewPortDataSeries2 = (double[])Chart.arraySlice(dataSeriesCGraph4, startIndex, noOfPoints);
-                viewPortDataSeries3 = (double[])Chart.arraySlice(dataSeriesDGraph4, startIndex, noOfPoints);
-                viewPortDataSeries4 = (double[])Chart.arraySlice(dataSeriesEGraph4, startIndex, noOfPoints);
+                viewPortDataSeries0 = Chart.arraySlice(dataSeriesAGraph4, startIndex, noOfPoints);
+                viewPortDataSeries1 = Chart.arraySlice(dataSeriesBGraph4, startIndex, noOfPoints);
+                viewPortDataSeries2 = Chart.arraySlice(dataSeriesCGraph4, startIndex, noOfPoints);
+                viewPortDataSeries3 = Chart.arraySlice(dataSeriesDGraph4, startIndex, noOfPoints);
+                viewPortDataSeries4 = Chart.arraySlice(dataSeriesEGraph4, startIndex, noOfPoints);
             }
 
             XYChart c = new XYChart(GraphWidth, GraphHeight, altBackgroundColour[1]);

@@ -34,7 +34,7 @@ namespace SolvaVex
             int endIndex = (int)Math.Ceiling(Chart.bSearch(timeStamps, endToChartValueAt)) - startIndex + 1;
 
             // Extract the visible part of the data arrays
-            double[] viewPortTimeStamps = (double[])Chart.arraySlice(timeStamps, startIndex, endIndex);
+            double[] viewPortTimeStamps = Chart.arraySlice(timeStamps, startIndex, endIndex);
 
             // dataSeriesA is replaced by the sliced array when a parameter is assigned. From then
             // on the slice length, not noOfValues, sets how many points are drawn.
@@ -49,7 +49,7 @@ namespace SolvaVex
                 // This uses the same start and count as the timestamp slice, so sample i lines up
                 // with viewPortTimeStamps[i]. dataSeriesAGraph30 must share the indexing of
                 // timeStamps and be at least as long.
-                dataSeriesA = (double[])Chart.arraySlice(dataSeriesAGraph30, startIndex, endIndex);
+                dataSeriesA = Chart.arraySlice(dataSeriesAGraph30, startIndex, endIndex);
             }
 
             // Create a XYChart object of the configured graph size
@@ -136,7 +136,7 @@ namespace SolvaVex
             int endIndex = (int)Math.Ceiling(Chart.bSearch(timeStamps, endToChartValueAt)) - startIndex + 1;
 
             // Extract the visible part of the data arrays
-            double[] viewPortTimeStamps = (double[])Chart.arraySlice(timeStamps, startIndex, endIndex);
+            double[] viewPortTimeStamps = Chart.arraySlice(timeStamps, startIndex, endIndex);
 
             double[] dataSeriesA = new double[GlobalVariable.noOfValues];
             double[] dataSeriesB = new double[GlobalVariable.noOfValues];
@@ -148,7 +148,7 @@ namespace SolvaVex
             {
                 // Shares start and count with the timestamp slice, so values stay aligned with
                 // their times.
-                dataSeriesA = (double[])Chart.arraySlice(dataSeriesAGraph31, startIndex, endIndex);
+                dataSeriesA = Chart.arraySlice(dataSeriesAGraph31, startIndex, endIndex);
             }
 
             // Create a XYChart object of the configured graph size
@@ -222,7 +222,7 @@ namespace SolvaVex
             int endIndex = (int)Math.Ceiling(Chart.bSearch(timeStamps, endToChartValueAt)) - startIndex + 1;
 
             // Extract the visible part of the data arrays
-            double[] viewPortTimeStamps = (double[])Chart.arraySlice(timeStamps, startIndex, endIndex);
+            double[] viewPortTimeStamps = Chart.arraySlice(timeStamps, startIndex, endIndex);
 
             double[] dataSeriesA = new double[GlobalVariable.noOfValues];
             double[] dataSeriesB = new double[GlobalVariable.noOfValues];
@@ -234,7 +234,7 @@ namespace SolvaVex
             {
                 // Shares start and count with the timestamp slice, so values stay aligned with
                 // their times.
-                dataSeriesA = (double[])Chart.arraySlice(dataSeriesAGraph32, startIndex, endIndex);
+                dataSeriesA = Chart.arraySlice(dataSeriesAGraph32, startIndex, endIndex);
             }
 
             // Create a XYChart object of the configured graph size
@@ -309,7 +309,7 @@ namespace SolvaVex
             int endIndex = (int)Math.Ceiling(Chart.bSearch(timeStamps, endToChartValueAt)) - startIndex + 1;
 
             // Extract the visible part of the data arrays
-            double[] viewPortTimeStamps = (double[])Chart.arraySlice(timeStamps, startIndex, endIndex);
+            double[] viewPortTimeStamps = Chart.arraySlice(timeStamps, startIndex, endIndex);
 
             double[] dataSeriesA = new double[GlobalVariable.noOfValues];
             double[] dataSeriesB = new double[GlobalVariable.noOfValues];
@@ -321,7 +321,7 @@ namespace SolvaVex
             {
                 // Shares start and count with the timestamp slice, so values stay aligned with
                 // their times.
-                dataSeriesA = (double[])Chart.arraySlice(dataSeriesAGraph33, startIndex, endIndex);
+                dataSeriesA = Chart.arraySlice(dataSeriesAGraph33, startIndex, endIndex);
             }
 
             // Create a XYChart object of the configured graph size
@@ -396,7 +396,7 @@ namespace SolvaVex
             int endIndex = (int)Math.Ceiling(Chart.bSearch(timeStamps, endToChartValueAt)) - startIndex + 1;
 
             // Extract the visible part of the data arrays
-            double[] viewPortTimeStamps = (double[])Chart.arraySlice(timeStamps, startIndex, endIndex);
+            double[] viewPortTimeStamps = Chart.arraySlice(timeStamps, startIndex, endIndex);
 
             double[] dataSeriesA = new double[GlobalVariable.noOfValues];
             double[] dataSeriesB = new double[GlobalVariable.noOfValues];
@@ -407,7 +407,7 @@ namespace SolvaVex
             {
                 // Shares start and count with the timestamp slice, so values stay aligned with
                 // their times.
-                dataSeriesA = (double[])Chart.arraySlice(dataSeriesAGraph34, startIndex, endIndex);
+                dataSeriesA = Chart.arraySlice(dataSeriesAGraph34, startIndex, endIndex);
             }
 
             // Create a XYChart object of the configured graph size
@@ -482,7 +482,7 @@ namespace SolvaVex
             int endIndex = (int)Math.Ceiling(Chart.bSearch(timeStamps, endToChartValueAt)) - startIndex + 1;
 
             // Extract the visible part of the data arrays
-            double[] viewPortTimeStamps = (double[])Chart.arraySlice(timeStamps, startIndex, endIndex);
+            double[] viewPortTimeStamps = Chart.arraySlice(timeStamps, startIndex, endIndex);
 
             double[] dataSeriesA = new double[GlobalVariable.noOfValues];
             double[] dataSeriesB = new double[GlobalVariable.noOfValues];
@@ -493,7 +493,7 @@ namespace SolvaVex
             {
                 // Shares start and count with the timestamp slice, so values stay aligned with
                 // their times.
-                dataSeriesA = (double[])Chart.arraySlice(dataSeriesAGraph35, startIndex, endIndex);
+                dataSeriesA = Chart.arraySlice(dataSeriesAGraph35, startIndex, endIndex);
             }
 
             // Create a XYChart object of the configured graph size
@@ -567,7 +567,7 @@ namespace SolvaVex
             int endIndex = (int)Math.Ceiling(Chart.bSearch(timeStamps, endToChartValueAt)) - startIndex + 1;
 
             // Extract the visible part of the data arrays
-            double[] viewPortTimeStamps = (double[])Chart.arraySlice(timeStamps, startIndex, endIndex);
+            double[] viewPortTimeStamps = Chart.arraySlice(timeStamps, startIndex, endIndex);
 
             double[] dataSeriesA = new double[GlobalVariable.noOfValues];
             double[] dataSeriesB = new double[GlobalVariable.noOfValues];
@@ -578,7 +578,7 @@ namespace SolvaVex
             {
                 // Shares start and count with the timestamp slice, so values stay aligned with
                 // their times.
-                dataSeriesA = (double[])Chart.arraySlice(dataSeriesAGraph36, startIndex, endIndex);
+                dataSeriesA = Chart.arraySlice(dataSeriesAGraph36, startIndex, endIndex);
             }
 
             // Create a XYChart object of the configured graph size
@@ -652,7 +652,7 @@ namespace SolvaVex
             int endIndex = (int)Math.Ceiling(Chart.bSearch(timeStamps, endToChartValueAt)) - startIndex + 1;
 
             // Extract the visible part of the data arrays
-            double[] viewPortTimeStamps = (double[])Chart.arraySlice(timeStamps, startIndex, endIndex);
+            double[] viewPortTimeStamps = Chart.arraySlice(timeStamps, startIndex, endIndex);
 
             double[] dataSeriesA = new double[GlobalVariable.noOfValues];
             double[] dataSeriesB = new double[GlobalVariable.noOfValues];
@@ -664,7 +664,7 @@ namespace SolvaVex
             {
                 // Shares start and count with the timestamp slice, so values stay aligned with
                 // their times.
-                dataSeriesA = (double[])Chart.arraySlice(dataSeriesAGraph37, startIndex, endIndex);
+                dataSeriesA = Chart.arraySlice(dataSeriesAGraph37, startIndex, endIndex);
             }
 
             // Create a XYChart object of the configured graph size

@@ -27,7 +27,7 @@ namespace SolvaVex
             int noOfPoints = endIndex - startIndex + 1;
 
             // Extract the part of the array data that are visible.
-            double[] viewPortTimeStamps = (double[])Chart.arraySlice(timeStamps, startIndex, noOfPoints);
+            double[] viewPortTimeStamps = Chart.arraySlice(timeStamps, startIndex, noOfPoints);
 
             double[] viewPortDataSeriesA = new double[GlobalVariable.noOfValues];
             double[] viewPortDataSeriesB = new double[GlobalVariable.noOfValues];
@@ -36,33 +36,33 @@ namespace SolvaVex
             double[] viewPortDataSeriesE = new double[GlobalVariable.noOfValues];
             if (paramCounterGraph8 == 1)
             {
-                viewPortDataSeriesA = (double[])Chart.arraySlice(dataSeriesAGraph8, startIndex, noOfPoints);
+                viewPortDataSeriesA = Chart.arraySlice(dataSeriesAGraph8, startIndex, noOfPoints);
             }
             if (paramCounterGraph8 == 2)
             {
-                viewPortDataSeriesA = (double[])Chart.arraySlice(dataSeriesAGraph8, startIndex, noOfPoints);
-                viewPortDataSeriesB = (double[])Chart.arraySlice(dataSeriesBGraph8, startIndex, noOfPoints);
+                viewPortDataSeriesA = Chart.arraySlice(dataSeriesAGraph8, startIndex, noOfPoints);
+                viewPortDataSeriesB = Chart.arraySlice(dataSeriesBGraph8, startIndex, noOfPoints);
             }
             if (paramCounterGraph8 == 3)
             {
-                viewPortDataSeriesA = (double[])Chart.arraySlice(dataSeriesAGraph8, startIndex, noOfPoints);
-                viewPortDataSeriesB = (double[])Chart.arraySlice(dataSeriesBGraph8, startIndex, noOfPoints);
-                viewPortDataSeriesC = (double[])Chart.arraySlice(dataSeriesCGraph8, startIndex, noOfPoints);
+                viewPortDataSeriesA = Chart.arraySlice(dataSeriesAGraph8, startIndex, noOfPoints);
+                viewPortDataSeriesB = Chart.arraySlice(dataSeriesBGraph8, startIndex, noOfPoints);
+                viewPortDataSeriesC = Chart.arraySlice(dataSeriesCGraph8, startIndex, noOfPoints);
             }
             if (paramCounterGraph8 == 4)
             {
-                viewPortDataSeriesA = (double[])Chart.arraySlice(dataSeriesAGraph8, startIndex, noOfPoints);
-                viewPortDataSeriesB = (double[])Chart.arraySlice(dataSeriesBGraph8, startIndex, noOfPoints);
-                viewPortDataSeriesC = (double[])Chart.arraySlice(dataSeriesCGraph8, startIndex, noOfPoints);
-                viewPortDataSeriesD = (double[])Chart.arraySlice(dataSeriesDGraph8, startIndex, noOfPoints);
+                viewPortDataSeriesA = Chart.arraySlice(dataSeriesAGraph8, startIndex, noOfPoints);
+                viewPortDataSeriesB = Chart.arraySlice(dataSeriesBGraph8, startIndex, noOfPoints);
+                viewPortDataSeriesC = Chart.arraySlice(dataSeriesCGraph8, startIndex, noOfPoints);
+                viewPortDataSeriesD = Chart.arraySlice(dataSeriesDGraph8, startIndex, noOfPoints);
             }
             if (paramCounterGraph8 == 5)
             {
-                viewPortDataSeriesA = (double[])Chart.arraySlice(dataSeriesAGraph8, startIndex, noOfPoints);
-                viewPortDataSeriesB = (double[])Chart.arraySlice(dataSeriesBGraph8, startIndex, noOfPoints);
-                viewPortDataSeriesC = (double[])Chart.arraySlice(dataSeriesCGraph8, startIndex, noOfPoints);
-                viewPortDataSeriesD = (double[])Chart.arraySlice(dataSeriesDGraph8, startIndex, noOfPoints);
-                viewPortDataSeriesE = (double[])Chart.arraySlice(dataSeriesEGraph8, startIndex, noOfPoints);
+                viewPortDataSeriesA = Chart.arraySlice(dataSeriesAGraph8, startIndex, noOfPoints);
+                viewPortDataSeriesB = Chart.arraySlice(dataSeriesBGraph8, startIndex, noOfPoints);
+                viewPortDataSeriesC = Chart.arraySlice(dataSeriesCGraph8, startIndex, noOfPoints);
+                viewPortDataSeriesD = Chart.arraySlice(dataSeriesDGraph8, startIndex, noOfPoints);
+                viewPortDataSeriesE = Chart.arraySlice(dataSeriesEGraph8, startIndex, noOfPoints);
             }
 
             // Create a XYChart object of the graph size
@@ -163,7 +163,7 @@ namespace SolvaVex
             int noOfPoints = endIndex - startIndex + 1;
 
             // Extract the part of the array data that are visible.
-            double[] viewPortTimeStamps = (double[])Chart.arraySlice(timeStamps, startIndex, noOfPoints);
+            double[] viewPortTimeStamps = Chart.arraySlice(timeStamps, startIndex, noOfPoints);
 
             double[] viewPortDataSeriesA = new double[GlobalVariable.noOfValues];
             double[] viewPortDataSeriesB = new double[GlobalVariable.noOfValues];
@@ -172,33 +172,33 @@ namespace SolvaVex
             double[] viewPortDataSeriesE = new double[GlobalVariable.noOfValues];
             if (paramCounterGraph9 == 1)
             {
-                viewPortDataSeriesA = (double[])Chart.arraySlice(dataSeriesAGraph9, startIndex, noOfPoints);
+                viewPortDataSeriesA = Chart.arraySlice(dataSeriesAGraph9, startIndex, noOfPoints);
             }
             if (paramCounterGraph9 == 2)
             {
-                viewPortDataSeriesA = (double[])Chart.arraySlice(dataSeriesAGraph9, startIndex, noOfPoints);
-                viewPortDataSeriesB = (double[])Chart.arraySlice(dataSeriesBGraph9, startIndex, noOfPoints);
+                viewPortDataSeriesA = Chart.arraySlice(dataSeriesAGraph9, startIndex, noOfPoints);
+                viewPortDataSeriesB = Chart.arraySlice(dataSeriesBGraph9, startIndex, noOfPoints);
             }
             if (paramCounterGraph9 == 3)
             {
-                viewPortDataSeriesA = (double[])Chart.arraySlice(dataSeriesAGraph9, startIndex, noOfPoints);
-                viewPortDataSeriesB = (double[])Chart.arraySlice(dataSeriesBGraph9, startIndex, noOfPoints);
-                viewPortDataSeriesC = (double[])Chart.arraySlice(dataSeriesCGraph9, startIndex, noOfPoints);
+                viewPortDataSeriesA = Chart.arraySlice(dataSeriesAGraph9, startIndex, noOfPoints);
+                viewPortDataSeriesB = Chart.arraySlice(dataSeriesBGraph9, startIndex, noOfPoints);
+                viewPortDataSeriesC = Chart.arraySlice(dataSeriesCGraph9, startIndex, noOfPoints);
             }
             if (paramCounterGraph9 == 4)
             {
-                viewPortDataSeriesA = (double[])Chart.arraySlice(dataSeriesAGraph9, startIndex, noOfPoints);
-                viewPortDataSeriesB = (double[])Chart.arraySlice(dataSeriesBGraph9, startIndex, noOfPoints);
-                viewPortDataSeriesC = (double[])Chart.arraySlice(dataSeriesCGraph9, startIndex, noOfPoints);
-                viewPortDataSeriesD = (double[])Chart.arraySlice(dataSeriesDGraph9, startIndex, noOfPoints);
+                viewPortDataSeriesA = Chart.arraySlice(dataSeriesAGraph9, startIndex, noOfPoints);
+                viewPortDataSeriesB = Chart.arraySlice(dataSeriesBGraph9, startIndex, noOfPoints);
+                viewPortDataSeriesC = Chart.arraySlice(dataSeriesCGraph9, startIndex, noOfPoints);
+                viewPortDataSeriesD = Chart.arraySlice(dataSeriesDGraph9, startIndex, noOfPoints);
             }
             if (paramCounterGraph9 == 5)
             {
-                viewPortDataSeriesA = (double[])Chart.arraySlice(dataSeriesAGraph9, startIndex, noOfPoints);
-                viewPortDataSeriesB = (double[])Chart.arraySlice(dataSeriesBGraph9, startIndex, noOfPoints);
-                viewPortDataSeriesC = (double[])Chart.arraySlice(dataSeriesCGraph9, startIndex, noOfPoints);
-                viewPortDataSeriesD = (double[])Chart.arraySlice(dataSeriesDGraph9, startIndex, noOfPoints);
-                viewPortDataSeriesE = (double[])Chart.arraySlice(dataSeriesEGraph9, startIndex, noOfPoints);
+                viewPortDataSeriesA = Chart.arraySlice(dataSeriesAGraph9, startIndex, noOfPoints);
+                viewPortDataSeriesB = Chart.arraySlice(dataSeriesBGraph9, startIndex, noOfPoints);
+                viewPortDataSeriesC = Chart.arraySlice(dataSeriesCGraph9, startIndex, noOfPoints);
+                viewPortDataSeriesD = Chart.arraySlice(dataSeriesDGraph9, startIndex, noOfPoints);
+                viewPortDataSeriesE = Chart.arraySlice(dataSeriesEGraph9, startIndex, noOfPoints);
             }
 
             // Create a XYChart object of the graph size
@@ -299,7 +299,7 @@ namespace SolvaVex
             int noOfPoints = endIndex - startIndex + 1;
 
             // Extract the part of the array data that are visible.
-            double[] viewPortTimeStamps = (double[])Chart.arraySlice(timeStamps, startIndex, noOfPoints);
+            double[] viewPortTimeStamps = Chart.arraySlice(timeStamps, startIndex, noOfPoints);
 
             double[] viewPortDataSeriesA = new double[GlobalVariable.noOfValues];
             double[] viewPortDataSeriesB = new double[GlobalVariable.noOfValues];
@@ -308,33 +308,33 @@ namespace SolvaVex
             double[] viewPortDataSeriesE = new double[GlobalVariable.noOfValues];
             if (paramCounterGraph10 == 1)
             {
-                viewPortDataSeriesA = (double[])Chart.arraySlice(dataSeriesAGraph10, startIndex, noOfPoints);
+                viewPortDataSeriesA = Chart.arraySlice(dataSeriesAGraph10, startIndex, noOfPoints);
             }
             if (paramCounterGraph10 == 2)
             {
-                viewPortDataSeriesA = (double[])Chart.arraySlice(dataSeriesAGraph10, startIndex, noOfPoints);
-                viewPortDataSeriesB = (double[])Chart.arraySlice(dataSeriesBGraph10, startIndex, noOfPoints);
+                viewPortDataSeriesA = Chart.arraySlice(dataSeriesAGraph10, startIndex, noOfPoints);
+                viewPortDataSeriesB = Chart.arraySlice(dataSeriesBGraph10, startIndex, noOfPoints);
             }
             if (paramCounterGraph10 == 3)
             {
-                viewPortDataSeriesA = (double[])Chart.arraySlice(dataSeriesAGraph10, startIndex, noOfPoints);
-                viewPortDataSeriesB = (double[])Chart.arraySlice(dataSeriesBGraph10, startIndex, noOfPoints);
-                viewPortDataSeriesC = (double[])Chart.arraySlice(dataSeriesCGraph10, startIndex, noOfPoints);
+                viewPortDataSeriesA = Chart.arraySlice(dataSeriesAGraph10, startIndex, noOfPoints);
+                viewPortDataSeriesB = Chart.arraySlice(dataSeriesBGraph10, startIndex, noOfPoints);
+                viewPortDataSeriesC = Chart.arraySlice(dataSeriesCGraph10, startIndex, noOfPoints);
             }
             if (paramCounterGraph10 == 4)
             {
-                viewPortDataSeriesA = (double[])Chart.arraySlice(dataSeriesAGraph10, startIndex, noOfPoints);
-                viewPortDataSeriesB = (double[])Chart.arraySlice(dataSeriesBGraph10, startIndex, noOfPoints);
-                viewPortDataSeriesC = (double[])Chart.arraySlice(dataSeriesCGraph10, startIndex, noOfPoints);
-                viewPortDataSeriesD = (double[])Chart.arraySlice(dataSeriesDGraph10, startIndex, noOfPoints);
+                viewPortDataSeriesA = Chart.arraySlice(dataSeriesAGraph10, startIndex, noOfPoints);
+                viewPortDataSeriesB = Chart.arraySlice(dataSeriesBGraph10, startIndex, noOfPoints);
+                viewPortDataSeriesC = Chart.arraySlice(dataSeriesCGraph10, startIndex, noOfPoints);
+                viewPortDataSeriesD = Chart.arraySlice(dataSeriesDGraph10, startIndex, noOfPoints);
             }
             if (paramCounterGraph10 == 5)
             {
-                viewPortDataSeriesA = (double[])Chart.arraySlice(dataSeriesAGraph10, startIndex, noOfPoints);
-                viewPortDataSeriesB = (double[])Chart.arraySlice(dataSeriesBGraph10, startIndex, noOfPoints);
-                viewPortDataSeriesC = (double[])Chart.arraySlice(dataSeriesCGraph10, startIndex, noOfPoints);
-                viewPortDataSeriesD = (double[])Chart.arraySlice(dataSeriesDGraph10, startIndex, noOfPoints);
-                viewPortDataSeriesE = (double[])Chart.arraySlice(dataSeriesEGraph10, startIndex, noOfPoints);
+                viewPortDataSeriesA = Chart.arraySlice(dataSeriesAGraph10, startIndex, noOfPoints);
+                viewPortDataSeriesB = Chart.arraySlice(dataSeriesBGraph10, startIndex, noOfPoints);
+                viewPortDataSeriesC = Chart.arraySlice(dataSeriesCGraph10, startIndex, noOfPoints);
+                viewPortDataSeriesD = Chart.arraySlice(dataSeriesDGraph10, startIndex, noOfPoints);
+                viewPortDataSeriesE = Chart.arraySlice(dataSeriesEGraph10, startIndex, noOfPoints);
             }
 
             // Create a XYChart object of the graph size
@@ -435,7 +435,7 @@ namespace SolvaVex
             int noOfPoints = endIndex - startIndex + 1;
 
             // Extract the part of the array data that are visible.
-            double[] viewPortTimeStamps = (double[])Chart.arraySlice(timeStamps, startIndex, noOfPoints);
+            double[] viewPortTimeStamps = Chart.arraySlice(timeStamps, startIndex, noOfPoints);
 
             double[] viewPortDataSeriesA = new double[GlobalVariable.noOfValues];
             double[] viewPortDataSeriesB = new double[GlobalVariable.noOfValues];
@@ -444,7 +444,7 @@ namespace SolvaVex
             double[] viewPortDataSeriesE = new double[GlobalVariable.noOfValues];
             if (paramCounterGraph11 == 1)
             {
-                viewPortDataSeriesA = (double[])Chart.arraySlice(dataSeriesAGraph11, startIndex, noOfPoints);
+                viewPortDataSeriesA = Chart.arraySlice(dataSeriesAGraph11, startIndex, noOfPoints);
             }
 
             // Create a XYChart object of the graph size
@@ -519,7 +519,7 @@ namespace SolvaVex
             int noOfPoints = endIndex - startIndex + 1;
 
             // Extract the part of the array data that are visible.
-            double[] viewPortTimeStamps = (double[])Chart.arraySlice(timeStamps, startIndex, noOfPoints);
+            double[] viewPortTimeStamps = Chart.arraySlice(timeStamps, startIndex, noOfPoints);
 
             double[] viewPortDataSeriesA = new double[GlobalVariable.noOfValues];
             double[] viewPortDataSeriesB = new double[GlobalVariable.noOfValues];
@@ -528,7 +528,7 @@ namespace SolvaVex
             double[] viewPortDataSeriesE = new double[GlobalVariable.noOfValues];
             if (paramCounterGraph12 == 1)
             {
-                viewPortDataSeriesA = (double[])Chart.arraySlice(dataSeriesAGraph12, startIndex, noOfPoints);
+                viewPortDataSeriesA = Chart.arraySlice(dataSeriesAGraph12, startIndex, noOfPoints);
             }
 
             // Create a XYChart object of the graph size
