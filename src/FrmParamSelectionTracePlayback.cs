@@ -347,8 +347,7 @@ namespace SolvaVex
                 int i = 0;
                 foreach (Control control in fpAnalog.Controls)
                 {
-                    CheckBox chk = new CheckBox();
-                    chk = (CheckBox)control;
+                    CheckBox chk = (CheckBox)control;
                     string strParameterName = control.Text.ToString();
                     if (control is CheckBox && ((CheckBox)control).Checked)
                     {
@@ -365,8 +364,7 @@ namespace SolvaVex
                 }
                 foreach (Control control in fpDigital.Controls)
                 {
-                    CheckBox chk = new CheckBox();
-                    chk = (CheckBox)control;
+                    CheckBox chk = (CheckBox)control;
                     string strParameterName = control.Text.ToString();
                     if (control is CheckBox && ((CheckBox)control).Checked)
                     {

@@ -231,8 +231,7 @@ namespace SolvaVex
                     lstBytes.Add(System.Convert.ToByte(totalParamLen.ToString()));
                     lstBytes.Add(System.Convert.ToByte(0));
                 }
-                byte[] onlinePacket = new byte[18];
-                onlinePacket = clsMessageFormat.GetCompletePktInByte_ForOnline(lstBytes.ToArray());
+                byte[] onlinePacket = clsMessageFormat.GetCompletePktInByte_ForOnline(lstBytes.ToArray());
                     Buff = clsMessageFormat.GetCompletePktInByte_ForOnline(lstBytes.ToArray());
                     string errorVal="";
                 // Outside online monitoring nothing is written, but the connected branch below

@@ -242,9 +242,8 @@ namespace SolvaVex
                 //Bytes sent
                 byte[] writeBuffer = clsMessageFormat.createMessageToSend(paramGrp);
 
-                byte[] retBuff = new byte[18];
                 string strWriteStatus = "";
-                retBuff = clsMessageFormat.GetCompletePktInByte_ForOnline(writeBuffer);
+                byte[] retBuff = clsMessageFormat.GetCompletePktInByte_ForOnline(writeBuffer);
 
                 // Buff is stored in a field so validateConnection can resend the same request when
                 // the first write fails.

@@ -164,8 +164,6 @@ namespace SolvaVex
                 byte[] receivedBytes = objComm.ReadDataFromUSB("frmConfiguration-getParameterConfigValue");
                 GlobalVariable.objFrmMain.stsError.Text = " ";
 
-                string[] strRcvd = new string[receivedBytes.Length];
-
                 // The parameter value comes back big-endian in bytes 5 (high) and 6 (low). For
                 // example, bytes 0x01 and 0x2C give 1 * 256 + 44 = 300, so values range from 0 to
                 // 65535. A reply shorter than seven bytes throws here, and getInfoFrom's catch

@@ -129,8 +129,7 @@ private void LoadStatus()
                 pBuff.Add(Convert.ToByte(quotient.ToString()));
             }
         }
-        byte[] senBuff = new byte[18];
-        senBuff = clsMessageFormat.GetCompletePktInByte_ForOnline(pBuff.ToArray());
+        byte[] senBuff = clsMessageFormat.GetCompletePktInByte_ForOnline(pBuff.ToArray());
         Buff = clsMessageFormat.GetCompletePktInByte_ForOnline(pBuff.ToArray());
         string portErrors = "";
 

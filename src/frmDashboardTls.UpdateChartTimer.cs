@@ -223,7 +223,7 @@ namespace SolvaVex
                 byte[] bPktToWriteToUSB_PC = clsMessageFormat.createMessageToSend(paramGrp);
                 byte[] readedData = new byte[61];
                 string strWriteStatus = "";
-                byte[] bPktRcvdFromUSBBuffer = new byte[18];
+                byte[] bPktRcvdFromUSBBuffer;
 
                 switch (commandCommandType)
                 {

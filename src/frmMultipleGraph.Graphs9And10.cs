@@ -20,7 +20,6 @@ namespace SolvaVex
                 double viewPortStartDate = viewer.getValueAtViewPort("x", viewer.ViewPortLeft);
                 double viewPortEndDate = viewer.getValueAtViewPort("x", viewer.ViewPortLeft + viewer.ViewPortWidth);
                 double[] viewPortTimeStamps = null;
-                _ = new double[sampleSize];
 
                 // Y axis parameter values of the visible range
                 List<double[]> dynamicParam = new List<double[]>();
@@ -186,7 +185,6 @@ namespace SolvaVex
                 double viewPortStartDate = viewer.getValueAtViewPort("x", viewer.ViewPortLeft);
                 double viewPortEndDate = viewer.getValueAtViewPort("x", viewer.ViewPortLeft + viewer.ViewPortWidth);
                 double[] viewPortTimeStamps = null;
-                _ = new double[sampleSize];
 
                 // Y axis parameter values of the visible range
                 List<double[]> dynamicParam = new List<double[]>();

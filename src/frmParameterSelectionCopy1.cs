@@ -262,8 +262,7 @@ namespace SolvaVex
             Control control = (Control)sender;
             CheckBox checkbox = (CheckBox)control;
 
-            AUXSoftwareCustomControl.AuxCheckBoxControl chkbox = new AUXSoftwareCustomControl.AuxCheckBoxControl();
-            chkbox = (AUXSoftwareCustomControl.AuxCheckBoxControl)control.Parent;
+            AUXSoftwareCustomControl.AuxCheckBoxControl chkbox = (AUXSoftwareCustomControl.AuxCheckBoxControl)control.Parent;
 
             if (checkbox.Checked)
             {
@@ -406,8 +405,7 @@ namespace SolvaVex
                 string paramInfo = "";
                 foreach (Control control in panelList[j].Controls)
                 {
-                    AUXSoftwareCustomControl.AuxCheckBoxControl chkbox = new AUXSoftwareCustomControl.AuxCheckBoxControl();
-                    chkbox = (AUXSoftwareCustomControl.AuxCheckBoxControl)control;
+                    AUXSoftwareCustomControl.AuxCheckBoxControl chkbox = (AUXSoftwareCustomControl.AuxCheckBoxControl)control;
                     checkForData = false;
                     if (control is AUXSoftwareCustomControl.AuxCheckBoxControl)
                     {
@@ -603,8 +601,7 @@ namespace SolvaVex
 
             foreach (Control control in panelVCU1AnalogParameter.Controls)
             {
-                AUXSoftwareCustomControl.AuxCheckBoxControl chkbox = new AUXSoftwareCustomControl.AuxCheckBoxControl();
-                chkbox = (AUXSoftwareCustomControl.AuxCheckBoxControl)control;
+                AUXSoftwareCustomControl.AuxCheckBoxControl chkbox = (AUXSoftwareCustomControl.AuxCheckBoxControl)control;
                 if (control is AUXSoftwareCustomControl.AuxCheckBoxControl)
                 {
                     chkbox.Checked = statusCheck;
@@ -831,8 +828,7 @@ namespace SolvaVex
                             string dd = roles.ToArray()[j][0].ToString();
                             foreach (Control control in panelList[i].Controls)
                             {
-                                AUXSoftwareCustomControl.AuxCheckBoxControl chkbox = new AUXSoftwareCustomControl.AuxCheckBoxControl();
-                                chkbox = (AUXSoftwareCustomControl.AuxCheckBoxControl)control;
+                                AUXSoftwareCustomControl.AuxCheckBoxControl chkbox = (AUXSoftwareCustomControl.AuxCheckBoxControl)control;
                                 // Graph view checks a box only on an exact name match.
                                 if (control is AUXSoftwareCustomControl.AuxCheckBoxControl && dd.Equals(control.Name))
                                 {
@@ -859,8 +855,7 @@ namespace SolvaVex
                             string dd = roles.ToArray()[j][0].ToString();
                             foreach (Control control in panelList[i].Controls)
                             {
-                                AUXSoftwareCustomControl.AuxCheckBoxControl chkbox = new AUXSoftwareCustomControl.AuxCheckBoxControl();
-                                chkbox = (AUXSoftwareCustomControl.AuxCheckBoxControl)control;
+                                AUXSoftwareCustomControl.AuxCheckBoxControl chkbox = (AUXSoftwareCustomControl.AuxCheckBoxControl)control;
                                 // Dashboard view checks any box whose name appears inside the
                                 // stored value.
                                 if (control is AUXSoftwareCustomControl.AuxCheckBoxControl && dd.Contains(control.Name))
@@ -895,8 +890,7 @@ namespace SolvaVex
 
             foreach (Control control in panelName.Controls)
             {
-                AUXSoftwareCustomControl.AuxCheckBoxControl chkbox = new AUXSoftwareCustomControl.AuxCheckBoxControl();
-                chkbox = (AUXSoftwareCustomControl.AuxCheckBoxControl)control;
+                AUXSoftwareCustomControl.AuxCheckBoxControl chkbox = (AUXSoftwareCustomControl.AuxCheckBoxControl)control;
                 if (control is AUXSoftwareCustomControl.AuxCheckBoxControl)
                 {
                     chkbox.Checked = statusCheck;
@@ -1091,8 +1085,7 @@ namespace SolvaVex
             {
                 foreach (Control control in panelList[j].Controls)
                 {
-                    AUXSoftwareCustomControl.AuxCheckBoxControl chkbox = new AUXSoftwareCustomControl.AuxCheckBoxControl();
-                    chkbox = (AUXSoftwareCustomControl.AuxCheckBoxControl)control;
+                    AUXSoftwareCustomControl.AuxCheckBoxControl chkbox = (AUXSoftwareCustomControl.AuxCheckBoxControl)control;
                     if (control is AUXSoftwareCustomControl.AuxCheckBoxControl)
                     {
                         if (chkbox.Checked)

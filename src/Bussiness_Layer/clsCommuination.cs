@@ -232,12 +232,10 @@ namespace SolvaVex.Bussiness_Layer
             string strUSBCommuinicationStatus = "";
             try
             {
-                byte[] byteUSBmessage = new byte[256];
                 UInt32 BytesWritten = 0;
-                byteUSBmessage = byteMessage;
                 // Convert.ToUInt16 throws OverflowException for lengths above 65535, which lands
                 // in the catch below.
-                bool bResult = WriteUSBPacket(GlobalVariable.hUSBGlobalHangle, byteUSBmessage, Convert.ToUInt16(byteMessage.Length), ref BytesWritten);
+                bool bResult = WriteUSBPacket(GlobalVariable.hUSBGlobalHangle, byteMessage, Convert.ToUInt16(byteMessage.Length), ref BytesWritten);
 
                 GlobalVariable.isMessageWriteStatusOK = true;
                 if (bResult == false)
