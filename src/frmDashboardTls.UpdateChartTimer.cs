@@ -223,21 +223,21 @@ namespace SolvaVex
                 byte[] bPktToWriteToUSB_PC = clsMessageFormat.createMessageToSend(paramGrp);
                 byte[] readedData = new byte[61];
                 string strWriteStatus = "";
-                byte[] bPktRcvdFromUSBBuffer;
+                byte[] bPktFrameToWrite;
 
                 switch (commandCommandType)
                 {
                     case 0x5F:
-                        bPktRcvdFromUSBBuffer = clsMessageFormat.GetCompletePktInByte_ForOnCommand();
+                        bPktFrameToWrite = clsMessageFormat.GetCompletePktInByte_ForOnCommand();
                         break;
                     case 0x60:
-                        bPktRcvdFromUSBBuffer = clsMessageFormat.GetCompletePktInByte_ForIncreseCommand();
+                        bPktFrameToWrite = clsMessageFormat.GetCompletePktInByte_ForIncreseCommand();
                         break;
                     case 0x61:
-                        bPktRcvdFromUSBBuffer = clsMessageFormat.GetCompletePktInByte_ForDecreaseCommand();
+                        bPktFrameToWrite = clsMessageFormat.GetCompletePktInByte_ForDecreaseCommand();
                         break;
                     default:
-                        bPktRcvdFromUSBBuffer = clsMessageFormat.GetCompletePktInByte_ForOnline(bPktToWriteToUSB_PC);
+                        bPktFrameToWrite = clsMessageFormat.GetCompletePktInByte_ForOnline(bPktToWriteToUSB_PC);
                         break;
                 }
 
@@ -246,14 +246,14 @@ namespace SolvaVex
                 commandCommandType = 0x00;
                 // Buff must hold this tick's packet before validateConnection runs, because every
                 // resend inside it writes Buff.
-                Buff = bPktRcvdFromUSBBuffer;
+                Buff = bPktFrameToWrite;
                 if (GlobalVariable.isOnlineMonitoring)
                 {
-                    strWriteStatus = objClsComm.WriteDataToUSB(bPktRcvdFromUSBBuffer, "OnlineGraph-UpdateChartTimer");
+                    strWriteStatus = objClsComm.WriteDataToUSB(bPktFrameToWrite, "OnlineGraph-UpdateChartTimer");
                     // if disconnected
                     if (strWriteStatus.ToUpper() != "SUCCESS")
                     {
-                        connected = validateConnection(strWriteStatus, bPktRcvdFromUSBBuffer, "UpdateChartTimer");
+                        connected = validateConnection(strWriteStatus, bPktFrameToWrite, "UpdateChartTimer");
                     }
                     else
                     {
