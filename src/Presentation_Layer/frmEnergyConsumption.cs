@@ -162,11 +162,9 @@ namespace SolvaVex.Presentation_Layer
                 string strWriteStatus = "";
                 byte[] writeBuffer = clsMessageFormat.GetCompletePktInByte_EnergyConsumption();
 
-                // Buff keeps a copy of writeBuffer for the retry writes inside the
-                // validateConnection loop.
-                Buff = new byte[writeBuffer.Length];
-
-                Array.Copy(writeBuffer, Buff, writeBuffer.Length);
+                // Buff keeps this tick's request for the retry writes inside the validateConnection
+                // loop.
+                Buff = writeBuffer;
 
                 if (GlobalVariable.isOnlineMonitoring == true)
                 {
