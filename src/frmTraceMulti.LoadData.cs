@@ -159,6 +159,7 @@ namespace SolvaVex
                     ParameterNameGraph2.Add(ParamsGraph2[4].traceName);
                     paramCounterGraph2 = 5;
                 }
+            }
 
             var ParamsGraph3 = GlobalVariable.objTraceListForMultipleTracePlayBack.FindAll(r => r.showOnGraphNumber == "Graph3");
                 if (ParamsGraph3.Count != 0)
@@ -982,7 +983,6 @@ namespace SolvaVex
                         }
                     }
                 }
-            }
 
    
             // The comparison is exact, so any graphState other than "Single", including null,
