@@ -259,8 +259,9 @@ namespace SolvaVex.Bussiness_Layer
         }
 
         /// <summary>
-        /// On success the trimmed frame is also stored in GlobalVariable.BytesOfMessageRead. On an
-        /// exception the previously stored frame is returned unchanged.
+        /// The trimmed frame, empty when the read fails, is also stored in
+        /// GlobalVariable.BytesOfMessageRead. On an exception the previously stored frame is
+        /// returned unchanged.
         /// </summary>
         public byte[] ReadDataFromUSB(string strSource)
         {
@@ -269,7 +270,9 @@ namespace SolvaVex.Bussiness_Layer
                 byte[] byteMessage = new byte[1024];
                 uint dwBytesRead = 1;
                 IntPtr hBreak = IntPtr.Zero;
-                ReadUSBPacket(GlobalVariable.hUSBGlobalHangle, byteMessage, 256, ref dwBytesRead, 0xffffffff, hBreak);
+                // A failed read keeps no bytes, whatever count the driver left behind.
+                if (ReadUSBPacket(GlobalVariable.hUSBGlobalHangle, byteMessage, 256, ref dwBytesRead, 0xffffffff, hBreak) != 0)
+                    dwBytesRead = 0;
                 // Only dwBytesRead bytes are kept. For example, a 12-byte packet yields a 12-byte
                 // array, even though the read buffer is 1024 bytes.
                 byte[] byteCompletedMessage = new byte[dwBytesRead];
