@@ -453,9 +453,13 @@ namespace SolvaVex
 
                         if (messageStatus.Trim().ToUpper() == "SUCCESS")
                         {
-                            // The reply is read but not inspected. The success message depends
-                            // only on the write status.
-                            objComm.ReadDataFromUSB("frmFaultInfoOnline-btnClearFault_Click");
+                            // Only the unit's own acknowledgement counts as cleared.
+                            if (!clsMessageFormat.ValidateReceivedPacket(objComm.ReadDataFromUSB("frmFaultInfoOnline-btnClearFault_Click"), Convert.ToByte(PacketType.ClearEnergyData)))
+                            {
+                                clsGeneral.WriteEventLogs("frmEnergyInformation", "btnClearCount_Click", "Invalid Response Received from VCU");
+                                MessageBox.Show("Invalid Response Received from VCU, Please Try Again!", "Information", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                return;
+                            }
                             MessageBox.Show("Energy Records Cleared ", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
 
                             clsGeneral.WriteEventLogs("frmEnergyInformation", "btnClearCount_Click", "Energy Records Cleared Completed");
@@ -715,9 +719,14 @@ namespace SolvaVex
 
                         if (messageStatus.Trim().ToUpper() == "SUCCESS")
                         {
-                            // As with clearing records, the reply is read but not inspected, and
-                            // the write status alone decides the message shown.
-                            objComm.ReadDataFromUSB("frmFaultInfoOnline-btnClearAccumEnergy_Click");
+                            // As with clearing records, only the unit's own acknowledgement
+                            // counts as cleared.
+                            if (!clsMessageFormat.ValidateReceivedPacket(objComm.ReadDataFromUSB("frmFaultInfoOnline-btnClearAccumEnergy_Click"), Convert.ToByte(PacketType.ClearTotalAccoumEnergyData)))
+                            {
+                                clsGeneral.WriteEventLogs("frmEnergyInformation", "btnClearAccumEnergy_Click", "Invalid Response Received from VCU");
+                                MessageBox.Show("Invalid Response Received from VCU, Please Try Again!", "Information", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                return;
+                            }
                             MessageBox.Show("Accumulated Energy Records are Cleared ", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
 
                             clsGeneral.WriteEventLogs("frmEnergyInformation", "btnClearAccumEnergy_Click", "Clear Accum Energy Command Completed");
