@@ -3,6 +3,7 @@ using System.Data;
 using System.IO;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using SolvaVex.Data_Layer;
@@ -29,6 +30,11 @@ namespace SolvaVex.Presentation_Layer
         DataSet dsetDigitalParam = clsDatabase.getDataSet("Select * from tblCriticalDigitalParamStatus order by SNO ASC");
 
         private int TotalRecordCount =0;
+        /// <summary>
+        /// The number of records in the last download, which processing counts against; a later
+        /// record count does not change it.
+        /// </summary>
+        private int DownloadedRecordCount = 0;
         string strCSVFileHeader = "";
 
         string strLogFullFileName="";
@@ -69,15 +75,15 @@ namespace SolvaVex.Presentation_Layer
 
         public delegate void myDelegate2();
         /// <summary>
-        /// Same as the download progress display but labelled for processing; it uses the same
-        /// TotalRecordCount divisor.
+        /// Same as the download progress display but labelled for processing; it divides by the
+        /// number of records downloaded.
         /// </summary>
         public void writeProgressMessageToTextBox2(string textMessage)
         {
             txtStatus.Text = "";
             txtStatus.AppendText(textMessage);
 
-            int percentage = (Convert.ToInt32(textMessage) * 100) / TotalRecordCount;
+            int percentage = (Convert.ToInt32(textMessage) * 100) / DownloadedRecordCount;
             txtPercentage.Text = "";
             txtPercentage.AppendText("Processed Data ( " + percentage.ToString() + " %)");
 
@@ -106,13 +112,14 @@ namespace SolvaVex.Presentation_Layer
 
         /// <summary>
         /// Asks the unit for its record count and stores it in TotalRecordCount and the text box.
-        /// It also enables Download only when the count is above zero. Every failure path returns
-        /// without changing TotalRecordCount.
+        /// It also enables Download only when the count is above zero. Every failure path leaves
+        /// TotalRecordCount at zero, so a download never runs on an earlier count.
         /// </summary>
         private void getRecordCount()
         {
             clsGeneral.WriteEventLogs("frmFaultInfoOnline", "btnRecordCount_Click", "Get Record Count Started");
             progressRecordDownload.Value = 0;
+            TotalRecordCount = 0;
             try
             {
                 dataGridView1.DataSource = null;
@@ -433,6 +440,7 @@ namespace SolvaVex.Presentation_Layer
         private void DownloadSerialOfCriticalParam(int intTotalRecordCount)
         {
             clsGeneral.WriteEventLogs("frmTraceInfo", "DownloadSerialOfTrace", "Download Traces Started");
+            DownloadedRecordCount = intTotalRecordCount;
             try
             {
                 // Writes the header line before any record lines.
@@ -490,7 +498,7 @@ namespace SolvaVex.Presentation_Layer
 
                                     GlobalVariable.objFrmMain.stsCommunicationType.Text = "Communication Type : USB";
                                     GlobalVariable.objFrmMain.stsDeviceStatus.Text = "Device Status : Connection OK";
-                                    continue;
+                                    strSend = objComm.writeDataToDevice(sendPkt, "frmTraceInfo - DownloadSerialOfTrace");
 
                                 }
                                 else
@@ -736,8 +744,8 @@ namespace SolvaVex.Presentation_Layer
             {
                 string strHeader = sr.ReadLine();
 
-                //intial write the header
-                StreamWriter wr5 = new StreamWriter(strProcessFilePath, true);
+                //intial write the header, replacing the file of an earlier run
+                StreamWriter wr5 = new StreamWriter(strProcessFilePath, false);
                 wr5.WriteLine(strHeader);
                 wr5.Close();
 
@@ -762,9 +770,9 @@ namespace SolvaVex.Presentation_Layer
                         if (currentStatus != 1)
                         {
 
-                            // DateTime.Parse uses the current culture, so reading the day-first
-                            // date depends on the machine's date settings.
-                            DateTime dt = DateTime.Parse(strData[1].ToString() + " " + strData[2].ToString());
+                            // Read back in the form extractInfoOfParameters writes, day first,
+                            // whatever the machine's date settings.
+                            DateTime dt = DateTime.ParseExact(strData[1].ToString() + " " + strData[2].ToString(), "d-M-yyyy HH:mm:ss", CultureInfo.InvariantCulture);
                             // 621355968000000000 is the tick count at 1970-01-01. Subtracting it
                             // and dividing by 10,000,000 gives whole seconds since then: 00:01:00
                             // on that day gives 60.
@@ -891,7 +899,7 @@ namespace SolvaVex.Presentation_Layer
                     }
                     // Percent of downloaded records read so far: 150 of 300 gives 50. The bar's
                     // maximum was set to 100 above.
-                    Int64 tempProgress = ((recordProccesed * 100) / TotalRecordCount);
+                    Int64 tempProgress = ((recordProccesed * 100) / DownloadedRecordCount);
 
                     writeProgressMessageToTextBox2(recordProccesed.ToString());
                     progressRecordDownload.Value = (Convert.ToInt32(tempProgress));
@@ -900,7 +908,7 @@ namespace SolvaVex.Presentation_Layer
 
                 // Shows the full count at the end because skipped and filled rows make the running
                 // count differ from the output.
-                writeProgressMessageToTextBox2(TotalRecordCount.ToString());
+                writeProgressMessageToTextBox2(DownloadedRecordCount.ToString());
                 MessageBox.Show("Data Processing Completed....");
                 btnShowData.Enabled = true;
 
@@ -992,6 +1000,12 @@ namespace SolvaVex.Presentation_Layer
                         {
 
                             byte[] readPkt = objComm.ReadDataFromUSB("frmFaultInfoOnline-btnClearFault_Click");
+                            if (!clsMessageFormat.ValidateReceivedPacket(readPkt, Convert.ToByte(PacketType.ClearCriticalParamData)))
+                            {
+                                clsGeneral.WriteEventLogs("frmEnergyInformation", "btnRecordCount_Click", "Invalid Response Received from VCU");
+                                MessageBox.Show("Invalid Response Received from VCU, Please Try Again!", "Information", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                return;
+                            }
 
                             MessageBox.Show("Loco Critical Parameters Records Cleared ", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
                             clsGeneral.WriteEventLogs("frmEnergyInformation", "btnRecordCount_Click", "Get Record Count Completed");

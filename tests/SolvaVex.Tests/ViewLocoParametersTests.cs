@@ -5,6 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
+using SolvaVex.Bussiness_Layer;
 using SolvaVex.Presentation_Layer;
 using Xunit;
 
@@ -32,10 +33,10 @@ namespace SolvaVex.Tests
         {
             vcu.Stop();
             vcu.Start();
-            // The processing step reads back its day-first dates with DateTime.Parse in the
-            // machine's culture (frmShowSignals.btnProcess_Click), so it runs in a day-first one.
+            int before = vcu.Lines.Length;
+            // The file's dates are day first; the machine's settings here are month first.
             CultureInfo culture = Thread.CurrentThread.CurrentCulture;
-            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-IN");
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
             List<string> messages = new List<string>();
             string download = null, processed = null;
             try
@@ -44,6 +45,11 @@ namespace SolvaVex.Tests
                 Ui.OnScreen<frmShowSignals>("viewLocoParametersToolStripMenuItem", screen =>
                 {
                     messages.AddRange(Ui.Press(screen, "btnDownloadSignal"));
+                    messages.AddRange(Ui.Press(screen, "btnProcess"));
+                    // Processing again, after a count that finds the records cleared, gives the
+                    // same file.
+                    messages.AddRange(Ui.Press(screen, "btnClearCount", Ui.AnswerConfirmation(DialogResult.OK)));
+                    messages.AddRange(Ui.Press(screen, "btnRecordCount"));
                     messages.AddRange(Ui.Press(screen, "btnProcess"));
                     download = Path.Combine("CriticalParam", Ui.Get<string>(screen, "strDownloadFileName"));
                     processed = Path.Combine("CriticalParam", Ui.Get<string>(screen, "strProcessFileName"));
@@ -54,9 +60,9 @@ namespace SolvaVex.Tests
                 Thread.CurrentThread.CurrentCulture = culture;
             }
 
-            Assert.Equal(new[] { "Data Downloding Completed....", "Data Processing Completed...." }, messages);
+            Assert.Equal(new[] { "Data Downloding Completed....", "Data Processing Completed....", "Loco Critical Parameters Records Cleared ", "No Record Available in System", "Data Processing Completed...." }, messages);
             // One request per record, then the one extra pass the loop makes.
-            Assert.Equal(5, vcu.Lines.Count(l => l.StartsWith("request 02 09 01 03 87")));
+            Assert.Equal(5, vcu.Lines.Skip(before).Count(l => l.StartsWith("request 02 09 01 03 87")));
             string[] lines = File.ReadAllLines(download);
             Assert.Equal(5, lines.Length);
             Assert.StartsWith("Record Number,Date,Time,Record_Status,Loco_Speed,Tractive_Effort,Motor_Temperature,Energy_Consumed,Cab1Active,", lines[0]);
@@ -75,7 +81,55 @@ namespace SolvaVex.Tests
             string[] rows = File.ReadAllLines(processed);
             Assert.Equal(1 + 1 + 599 + 1 + 1, rows.Length);
             Assert.All(rows.Skip(1), row => Assert.Equal("0", row.Split(',')[3]));
+            Assert.Equal(DateTime.ParseExact(lines[1].Split(',')[1], "d-M-yyyy", CultureInfo.InvariantCulture).ToString("dd-MM-yyyy"), rows[2].Split(',')[1]);
             Assert.Equal("602," + lines[4].Substring(2), rows[602]);
+        }
+
+        [Fact]
+        public void ARequestWhoseWriteFailsIsSentAgainAfterTheLinkIsRemade()
+        {
+            vcu.Stop();
+            vcu.Start();
+            List<string> messages = null;
+            string download = null;
+            Ui.FindDevice();
+            Ui.OnScreen<frmShowSignals>("viewLocoParametersToolStripMenuItem", screen =>
+            {
+                // The link drops once record 2 is written, so the request for record 3 fails.
+                TextBox status = Ui.Get<TextBox>(screen, "txtStatus");
+                bool dropped = false;
+                status.TextChanged += (s, e) =>
+                {
+                    if (status.Text == "2" && !dropped)
+                        dropped = clsCommuination.TerminateDevice(GlobalVariable.hUSBGlobalHangle);
+                };
+                messages = Ui.Press(screen, "btnDownloadSignal");
+                download = Path.Combine("CriticalParam", Ui.Get<string>(screen, "strDownloadFileName"));
+            });
+
+            Assert.Equal(new[] { "Data Downloding Completed...." }, messages);
+            Assert.Equal(new[] { "1", "2", "3", "4" }, File.ReadAllLines(download).Skip(1).Select(l => l.Split(',')[0]));
+        }
+
+        [Fact]
+        public void ACountThatFailsBeforeADownloadDownloadsNothing()
+        {
+            List<string> messages = null;
+            try
+            {
+                Ui.FindDevice();
+                Ui.OnScreen<frmShowSignals>("viewLocoParametersToolStripMenuItem", screen =>
+                {
+                    Ui.Press(screen, "btnRecordCount");
+                    vcu.Stop();
+                    messages = Ui.Press(screen, "btnDownloadSignal");
+                });
+            }
+            finally
+            {
+                vcu.Start();
+            }
+            Assert.Equal(new[] { "Get Record Count Command Failed, Please Check USB Connection" }, messages);
         }
 
         [Fact]
